@@ -1,0 +1,45 @@
+using MessagePack;
+
+namespace GameMessage;
+
+/// <summary>
+/// Takes no fields; the response carries the phone number, which stays null when none is returned.
+/// </summary>
+[Message(MessageType.AccountPrivateInfoRequest)]
+[MessagePackObject]
+public class AccountPrivateInfoRequest : MessageData
+{
+}
+
+[Message(MessageType.AccountPrivateInfoResponse)]
+[MessagePackObject]
+public class AccountPrivateInfoResponse : MessageData
+{
+    [Key(0)]
+    public int ResultCode;
+    [Key(1)]
+    public string? PhoneNumber;
+}
+
+/// <summary>
+/// Key indices fix the wire order, so renumbering them breaks older clients.
+/// </summary>
+[Message(MessageType.AccountBindRequest)]
+[MessagePackObject]
+public class AccountBindRequest : MessageData
+{
+    [Key(0)]
+    public AccountBindType BindType;
+    [Key(1)]
+    public string? BindAccount;
+    [Key(2)]
+    public string? BindVerifyCode;
+}
+
+[Message(MessageType.AccountBindResponse)]
+[MessagePackObject]
+public class AccountBindResponse : MessageData
+{
+    [Key(0)]
+    public int ResultCode;
+}

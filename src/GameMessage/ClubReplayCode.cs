@@ -1,0 +1,27 @@
+using MessagePack;
+
+
+
+
+namespace GameMessage {
+
+    /// <summary>
+    /// 获取战绩回放
+    /// </summary>
+    
+    [Message(GameMessageType.ClubReplayDataRequest)]
+    [MessagePackObject(false)]
+    public class ClubReplayDataRequest : MessageData {
+    }
+
+    /// <summary>
+    /// 获取战绩回放
+    /// </summary>
+    
+    [Message(GameMessageType.ClubReplayDataResponse)]
+    [MessagePackObject(false)]
+    public class ClubReplayDataResponse : MessageData {
+    }
+
+
+}

@@ -1,0 +1,16 @@
+using MessagePack;
+using Server.Core;
+namespace GameMessage
+{
+	/// <summary>
+	/// Heartbeat uses the base id 360000; HeartId is a long so it can carry a counter or timestamp
+	/// without overflow.
+	/// </summary>
+	[Message(360000)]
+	[MessagePackObject(false)]
+	public class HeartMessage : MessageData
+	{
+	   [Key(0)]
+	   public long HeartId = 0;
+	}
+}
