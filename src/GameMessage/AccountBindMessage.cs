@@ -5,13 +5,13 @@ namespace GameMessage;
 /// <summary>
 /// Takes no fields; the response carries the phone number, which stays null when none is returned.
 /// </summary>
-[Message(MessageType.AccountPrivateInfoRequest)]
+[Message(MessageCode.AccountPrivateInfoRequest)]
 [MessagePackObject]
 public class AccountPrivateInfoRequest : MessageData
 {
 }
 
-[Message(MessageType.AccountPrivateInfoResponse)]
+[Message(MessageCode.AccountPrivateInfoResponse)]
 [MessagePackObject]
 public class AccountPrivateInfoResponse : MessageData
 {
@@ -24,7 +24,7 @@ public class AccountPrivateInfoResponse : MessageData
 /// <summary>
 /// Key indices fix the wire order, so renumbering them breaks older clients.
 /// </summary>
-[Message(MessageType.AccountBindRequest)]
+[Message(MessageCode.AccountBindRequest)]
 [MessagePackObject]
 public class AccountBindRequest : MessageData
 {
@@ -36,7 +36,7 @@ public class AccountBindRequest : MessageData
     public string? BindVerifyCode;
 }
 
-[Message(MessageType.AccountBindResponse)]
+[Message(MessageCode.AccountBindResponse)]
 [MessagePackObject]
 public class AccountBindResponse : MessageData
 {

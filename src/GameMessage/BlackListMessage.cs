@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// Keys 0 to 4 are positional; adding a field means taking the next free key, not reusing one.
 /// </summary>
-[Message(MessageType.BlackListReportRequest), MessagePackObject(false)]
+[Message(MessageCode.BlackListReportRequest), MessagePackObject(false)]
 public class BlackListReportRequest : MessageData
 {
     [Key(0)]
@@ -23,7 +23,7 @@ public class BlackListReportRequest : MessageData
     public string? AddressInfo;
 }
 
-[Message(MessageType.BlackListReportResponse), MessagePackObject(false)]
+[Message(MessageCode.BlackListReportResponse), MessagePackObject(false)]
 public class BlackListReportResponse : MessageData
 {
     /// <summary>

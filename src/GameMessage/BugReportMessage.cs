@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// Every field except IsTestModel is an optional string; absent fields arrive as null.
 /// </summary>
-[Message(MessageType.BugReportRequest), MessagePackObject(false)]
+[Message(MessageCode.BugReportRequest), MessagePackObject(false)]
 public class BugReportRequest : MessageData
 {
     [Key(0)]
@@ -37,7 +37,7 @@ public class BugReportRequest : MessageData
 /// <summary>
 /// ReportUrl may be null when ResultCode signals failure.
 /// </summary>
-[Message(MessageType.BugReportResponse), MessagePackObject(false)]
+[Message(MessageCode.BugReportResponse), MessagePackObject(false)]
 public class BugReportResponse : MessageData
 {
     [Key(0)]

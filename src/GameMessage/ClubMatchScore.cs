@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 获取茶楼比赛分
     /// </summary>
-    [Message(GameMessageType.ClubMatchScoreRequest)]
+    [Message(MessageCode.ClubMatchScoreRequest)]
     [MessagePackObject(false)]
     public class ClubMatchScoreRequest : MessageData
     {
@@ -20,7 +20,7 @@ namespace GameMessage
     /// <summary>
     /// 获取茶楼比赛分
     /// </summary>
-    [Message(GameMessageType.ClubMatchScoreResponse)]
+    [Message(MessageCode.ClubMatchScoreResponse)]
     [MessagePackObject(false)]
     public class ClubMatchScoreResponse : MessageData
     {
@@ -45,7 +45,7 @@ namespace GameMessage
     /// <summary>
     /// 编辑成员比赛分
     /// </summary>
-    [Message(GameMessageType.EditorClubMatchScoreRequest)]
+    [Message(MessageCode.EditorClubMatchScoreRequest)]
     [MessagePackObject(false)]
     public class EditorClubMatchScoreRequest : MessageData
     {
@@ -60,7 +60,7 @@ namespace GameMessage
     /// <summary>
     /// 编辑成员比赛分
     /// </summary>
-    [Message(GameMessageType.EditorClubMatchScoreResponse)]
+    [Message(MessageCode.EditorClubMatchScoreResponse)]
     [MessagePackObject(false)]
     public class EditorClubMatchScoreResponse : MessageData
     {
@@ -86,7 +86,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部玩家比赛分查询
     /// </summary>
-    [Message(GameMessageType.PlayerMatchScoreRequest)]
+    [Message(MessageCode.PlayerMatchScoreRequest)]
     [MessagePackObject(false)]
     public class PlayerMatchScoreRequest : MessageData
     {
@@ -97,7 +97,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部玩家比赛分查询
     /// </summary>
-    [Message(GameMessageType.PlayerMatchScoreResponse)]
+    [Message(MessageCode.PlayerMatchScoreResponse)]
     [MessagePackObject(false)]
     public class PlayerMatchScoreResponse : MessageData
     {

@@ -6,7 +6,7 @@ namespace GameMessage;
 /// <summary>
 /// 获取分数清除记录列表
 /// </summary>
-[Message(GameMessageType.ClubMatchUserScoreNotesRequest)]
+[Message(MessageCode.ClubMatchUserScoreNotesRequest)]
 [MessagePackObject(false)]
 public class ClubMatchUserScoreNotesRequest : MessageData
 {
@@ -15,7 +15,7 @@ public class ClubMatchUserScoreNotesRequest : MessageData
 /// <summary>
 /// 获取[比赛]用户分数列表
 /// </summary>
-[Message(GameMessageType.ClubMatchUserScoresRequest)]
+[Message(MessageCode.ClubMatchUserScoresRequest)]
 [MessagePackObject(false)]
 public class ClubMatchUserScoresRequest : MessageData
 {
@@ -34,7 +34,7 @@ public class ClubMatchUserScoresRequest : MessageData
 /// <summary>
 /// 获取[比赛]用户分数列表
 /// </summary>
-[Message(GameMessageType.ClubMatchUserScoresResponse)]
+[Message(MessageCode.ClubMatchUserScoresResponse)]
 [MessagePackObject(false)]
 public class ClubMatchUserScoresResponse : MessageData
 {
@@ -56,7 +56,7 @@ public class ClubMatchUserScoresResponse : MessageData
 /// <summary>
 /// 大赢家分搜索
 /// </summary>
-[Message(GameMessageType.ClubMatchUserScoreSearchRequest)]
+[Message(MessageCode.ClubMatchUserScoreSearchRequest)]
 [MessagePackObject(false)]
 public class ClubMatchUserScoreSearchRequest : MessageData
 {
@@ -68,7 +68,7 @@ public class ClubMatchUserScoreSearchRequest : MessageData
 /// <summary>
 /// 大赢家分搜索
 /// </summary>
-[Message(GameMessageType.ClubMatchUserScoreSearchResponse)]
+[Message(MessageCode.ClubMatchUserScoreSearchResponse)]
 [MessagePackObject(false)]
 public class ClubMatchUserScoreSearchResponse : MessageData
 {

@@ -7,7 +7,7 @@ namespace GameMessage;
 /// <summary>
 /// [客户端请求]茶楼消息
 /// </summary>
-[Message(GameMessageType.ClubMsgRequest)]
+[Message(MessageCode.ClubMsgRequest)]
 [MessagePackObject(false)]
 public class ClubMsgRequest : MessageData
 {
@@ -22,7 +22,7 @@ public class ClubMsgRequest : MessageData
 /// <summary>
 /// [服务器响应]茶楼消息
 /// </summary>
-[Message(GameMessageType.ClubMsgResponse)]
+[Message(MessageCode.ClubMsgResponse)]
 [MessagePackObject(false)]
 public class ClubMsgResponse : MessageData
 {

@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部操作合伙人请求
     /// </summary>
-    [Message(GameMessageType.ClubPartnerEditorRequest)]
+    [Message(MessageCode.ClubPartnerEditorRequest)]
     [MessagePackObject(false)]
     public class ClubPartnerEditorRequest : MessageData
     {
@@ -22,7 +22,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部操作合伙人响应
     /// </summary>
-    [Message(GameMessageType.ClubPartnerEditorResponse)]
+    [Message(MessageCode.ClubPartnerEditorResponse)]
     [MessagePackObject(false)]
     public class ClubPartnerEditorResponse : MessageData
     {
@@ -43,7 +43,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部操作合伙人成员关系请求
     /// </summary>
-    [Message(GameMessageType.ClubPartnerEditorUserRequest)]
+    [Message(MessageCode.ClubPartnerEditorUserRequest)]
     [MessagePackObject(false)]
     public class ClubPartnerEditorUserRequest : MessageData
     {
@@ -69,7 +69,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部操作合伙人成员关系响应
     /// </summary>
-    [Message(GameMessageType.ClubPartnerEditorUserResponse)]
+    [Message(MessageCode.ClubPartnerEditorUserResponse)]
     [MessagePackObject(false)]
     public class ClubPartnerEditorUserResponse : MessageData
     {
@@ -91,7 +91,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部合伙人申请加入请求
     /// </summary>
-    [Message(GameMessageType.ClubPartnerJoinApplyRequest)]
+    [Message(MessageCode.ClubPartnerJoinApplyRequest)]
     [MessagePackObject(false)]
     public class ClubPartnerJoinApplyRequest : MessageData
     {
@@ -104,7 +104,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部合伙人申请加入响应
     /// </summary>
-    [Message(GameMessageType.ClubPartnerJoinApplyResponse)]
+    [Message(MessageCode.ClubPartnerJoinApplyResponse)]
     [MessagePackObject(false)]
     public class ClubPartnerJoinApplyResponse : MessageData
     {
@@ -119,7 +119,7 @@ namespace GameMessage
     /// <summary>
     /// 指定查询成员数据
     /// </summary>
-    [Message(GameMessageType.ClubPartnerMembersRequest)]
+    [Message(MessageCode.ClubPartnerMembersRequest)]
     [MessagePackObject(false)]
     public class ClubPartnerMembersRequest : MessageData
     {
@@ -139,7 +139,7 @@ namespace GameMessage
     /// This replies to ClubPartnerMembersRequest and echoes its ClubId and PartnerId. The Start and
     /// End range is not echoed.
     /// </summary>
-    [Message(GameMessageType.ClubPartnerMembersResponse)]
+    [Message(MessageCode.ClubPartnerMembersResponse)]
     [MessagePackObject(false)]
     public class ClubPartnerMembersResponse : MessageData
     {
@@ -155,7 +155,7 @@ namespace GameMessage
     /// <summary>
     /// 搜索不是指定的管理员的成员
     /// </summary>
-    [Message(GameMessageType.ClubNotPartnerSearchRequest)]
+    [Message(MessageCode.ClubNotPartnerSearchRequest)]
     [MessagePackObject(false)]
     public class ClubNotPartnerSearchRequest : MessageData
     {
@@ -167,7 +167,7 @@ namespace GameMessage
         [Key(1)] public string KeyWord;
     }
 
-    [Message(GameMessageType.ClubNotPartnerSearchResponse)]
+    [Message(MessageCode.ClubNotPartnerSearchResponse)]
     [MessagePackObject(false)]
     public class ClubNotPartnerSearchResponse : MessageData
     {
@@ -182,7 +182,7 @@ namespace GameMessage
     /// <summary>
     /// 获取指定俱乐部下所有合伙人
     /// </summary>
-    [Message(GameMessageType.ClubPartnerListGetRequest)]
+    [Message(MessageCode.ClubPartnerListGetRequest)]
     [MessagePackObject(false)]
     public class ClubPartnerListGetRequest : MessageData
     {
@@ -194,7 +194,7 @@ namespace GameMessage
     /// This reuses ClubPartnerMemberInfo, so it is the same shape as the member and statistics
     /// lists.
     /// </summary>
-    [Message(GameMessageType.ClubPartnerListGetResponse)]
+    [Message(MessageCode.ClubPartnerListGetResponse)]
     [MessagePackObject(false)]
     public class ClubPartnerListGetResponse : MessageData
     {
@@ -229,7 +229,7 @@ namespace GameMessage
     /// <summary>
     /// 合伙人统计请求
     /// </summary>
-    [Message(GameMessageType.ClubPartnerStatisticsRequest)]
+    [Message(MessageCode.ClubPartnerStatisticsRequest)]
     [MessagePackObject(false)]
     public class ClubPartnerStatisticsRequest : MessageData
     {
@@ -246,7 +246,7 @@ namespace GameMessage
     /// The positional meanings of Data listed on ClubPartnerMemberInfo apply to each entry in this
     /// list as well.
     /// </summary>
-    [Message(GameMessageType.ClubPartnerStatisticsResponse)]
+    [Message(MessageCode.ClubPartnerStatisticsResponse)]
     [MessagePackObject(false)]
     public class ClubPartnerStatisticsResponse : MessageData
     {

@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部操作成员请求
     /// </summary>
-    [Message(GameMessageType.ClubPlayerEditorRequest)]
+    [Message(MessageCode.ClubPlayerEditorRequest)]
     [MessagePackObject(false)]
     public class ClubPlayerEditorRequest : MessageData
     {
@@ -25,7 +25,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部操作成员响应
     /// </summary>
-    [Message(GameMessageType.ClubPlayerEditorResponse)]
+    [Message(MessageCode.ClubPlayerEditorResponse)]
     [MessagePackObject(false)]
     public class ClubPlayerEditorResponse : MessageData
     {
@@ -50,7 +50,7 @@ namespace GameMessage
     /// <summary>
     /// 自己的信息
     /// </summary>
-    [Message(GameMessageType.ClubPlayerSelfRequest)]
+    [Message(MessageCode.ClubPlayerSelfRequest)]
     [MessagePackObject(false)]
     public class ClubPlayerSelfRequest : MessageData
     {
@@ -60,7 +60,7 @@ namespace GameMessage
     /// This answers the empty ClubPlayerSelfRequest. Because the request carries no id, the player
     /// must come from the sender.
     /// </summary>
-    [Message(GameMessageType.ClubPlayerSelfResponse)]
+    [Message(MessageCode.ClubPlayerSelfResponse)]
     [MessagePackObject(false)]
     public class ClubPlayerSelfResponse : MessageData
     {
@@ -71,7 +71,7 @@ namespace GameMessage
     /// <summary>
     /// 搜索茶楼玩家
     /// </summary>
-    [Message(GameMessageType.SearchClubPlayerRequest)]
+    [Message(MessageCode.SearchClubPlayerRequest)]
     [MessagePackObject(false)]
     public class SearchClubPlayerRequest : MessageData
     {
@@ -92,7 +92,7 @@ namespace GameMessage
     /// <summary>
     /// The entries are ClubPlayerSampleInfo, each carrying a nested PlayerClubInfo for this club.
     /// </summary>
-    [Message(GameMessageType.SearchClubPlayerResponse)]
+    [Message(MessageCode.SearchClubPlayerResponse)]
     [MessagePackObject(false)]
     public class SearchClubPlayerResponse : MessageData
     {
@@ -105,7 +105,7 @@ namespace GameMessage
     /// <summary>
     /// 搜索游戏数据中存在，茶楼中不存在的玩家信息
     /// </summary>
-    [Message(GameMessageType.SearchGamePlayerRequest)]
+    [Message(MessageCode.SearchGamePlayerRequest)]
     [MessagePackObject(false)]
     public class SearchGamePlayerRequest : MessageData
     {
@@ -122,7 +122,7 @@ namespace GameMessage
     /// GamePlayerSampleInfo has a different key layout from ClubPlayerSampleInfo, so the two types
     /// are not interchangeable.
     /// </summary>
-    [Message(GameMessageType.SearchGamePlayerResponse)]
+    [Message(MessageCode.SearchGamePlayerResponse)]
     [MessagePackObject(false)]
     public class SearchGamePlayerResponse : MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 退出俱乐部
     /// </summary>
-    [Message(GameMessageType.ClubQuitRequest)]
+    [Message(MessageCode.ClubQuitRequest)]
     [MessagePackObject(false)]
     public class ClubQuitRequest : MessageData
     {
@@ -18,7 +18,7 @@ namespace GameMessage
     }
 
 
-    [Message(GameMessageType.ClubQuitResponse)]
+    [Message(MessageCode.ClubQuitResponse)]
     [MessagePackObject(false)]
     public class ClubQuitResponse : MessageData
     {
@@ -41,7 +41,7 @@ namespace GameMessage
     /// <summary>
     /// 普通成员申请退出
     /// </summary>
-    [Message(GameMessageType.ClubNormalQuitRequest)]
+    [Message(MessageCode.ClubNormalQuitRequest)]
     [MessagePackObject(false)]
     public class ClubNormalQuitRequest : MessageData
     {
@@ -49,7 +49,7 @@ namespace GameMessage
     }
 
 
-    [Message(GameMessageType.ClubNormalQuitResponse)]
+    [Message(MessageCode.ClubNormalQuitResponse)]
     [MessagePackObject(false)]
     public class ClubNormalQuitResponse : MessageData
     {

@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 联赛与赛事排名(旧接口)
     /// </summary>
-    [Message(GameMessageType.ClubLeagueMatchRankListRequest)]
+    [Message(MessageCode.ClubLeagueMatchRankListRequest)]
     [MessagePackObject(false)]
     public class ClubLeagueMatchRankListRequest : MessageData
     {
@@ -20,7 +20,7 @@ namespace GameMessage
     /// <summary>
     /// 联赛与赛事排名(旧接口)
     /// </summary>
-    [Message(GameMessageType.ClubLeagueMatchRankListResponse)]
+    [Message(MessageCode.ClubLeagueMatchRankListResponse)]
     [MessagePackObject(false)]
     public class ClubLeagueMatchRankListResponse : MessageData
     {

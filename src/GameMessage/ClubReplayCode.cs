@@ -9,7 +9,7 @@ namespace GameMessage {
     /// 获取战绩回放
     /// </summary>
     
-    [Message(GameMessageType.ClubReplayDataRequest)]
+    [Message(MessageCode.ClubReplayDataRequest)]
     [MessagePackObject(false)]
     public class ClubReplayDataRequest : MessageData {
     }
@@ -18,7 +18,7 @@ namespace GameMessage {
     /// 获取战绩回放
     /// </summary>
     
-    [Message(GameMessageType.ClubReplayDataResponse)]
+    [Message(MessageCode.ClubReplayDataResponse)]
     [MessagePackObject(false)]
     public class ClubReplayDataResponse : MessageData {
     }

@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 茶楼设置更改请求
     /// </summary>
-    [Message(GameMessageType.ClubUpdateSettingRequest)]
+    [Message(MessageCode.ClubUpdateSettingRequest)]
     [MessagePackObject(false)]
     public class ClubUpdateSettingRequest : MessageData
     {
@@ -19,7 +19,7 @@ namespace GameMessage
     /// <summary>
     /// 茶楼设置更改响应
     /// </summary>
-    [Message(GameMessageType.ClubUpdateSettingResponse)]
+    [Message(MessageCode.ClubUpdateSettingResponse)]
     [MessagePackObject(false)]
     public class ClubUpdateSettingResponse : MessageData
     {

@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 茶楼统计请求
     /// </summary>
-    [Message(GameMessageType.ClubStatisticsRequest)]
+    [Message(MessageCode.ClubStatisticsRequest)]
     [MessagePackObject(false)]
     public class ClubStatisticsRequest : MessageData
     {
@@ -18,7 +18,7 @@ namespace GameMessage
         [Key(2)] public long DayEnd;
     }
 
-    [Message(GameMessageType.ClubStatisticsResponse)]
+    [Message(MessageCode.ClubStatisticsResponse)]
     [MessagePackObject(false)]
     public class ClubStatisticsResponse : MessageData
     {
@@ -33,7 +33,7 @@ namespace GameMessage
     /// <summary>
     /// 茶楼玩家局数统计
     /// </summary>
-    [Message(GameMessageType.ClubPlayerFightStatisticsRequest)]
+    [Message(MessageCode.ClubPlayerFightStatisticsRequest)]
     [MessagePackObject(false)]
     public class ClubPlayerFightStatisticsRequest : MessageData
     {
@@ -48,7 +48,7 @@ namespace GameMessage
         [Key(3)] public int Style;
     }
 
-    [Message(GameMessageType.ClubPlayerFightStatisticsResponse)]
+    [Message(MessageCode.ClubPlayerFightStatisticsResponse)]
     [MessagePackObject(false)]
     public class ClubPlayerFightStatisticsResponse : MessageData
     {

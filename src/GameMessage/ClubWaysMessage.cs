@@ -7,7 +7,7 @@ namespace GameMessage
 	/// <summary>
 /// [客户端请求]茶楼玩法数据
 /// </summary>
-[Message(GameMessageType.ClubDataPlayWayRequest)]
+[Message(MessageCode.ClubDataPlayWayRequest)]
 [MessagePackObject(false)]
 public class ClubDataPlayWayRequest : MessageData
 {
@@ -17,7 +17,7 @@ public class ClubDataPlayWayRequest : MessageData
 /// <summary>
 /// [服务器响应]茶楼玩法数据
 /// </summary>
-[Message(GameMessageType.ClubDataPlayWayResponse)]
+[Message(MessageCode.ClubDataPlayWayResponse)]
 [MessagePackObject(false)]
 public class ClubDataPlayWayResponse : MessageData
 {
@@ -48,7 +48,7 @@ public class ClubPlayWay
 	/// <summary>
 /// [客户端请求]隐藏玩法
 /// </summary>
-[Message(GameMessageType.ClubHideWaysRequest)]
+[Message(MessageCode.ClubHideWaysRequest)]
 [MessagePackObject(false)]
 public class ClubHideWaysRequest : MessageData
 {
@@ -64,7 +64,7 @@ public class ClubHideWaysRequest : MessageData
 /// <summary>
 /// [服务器响应]隐藏玩法
 /// </summary>
-[Message(GameMessageType.ClubHideWaysResponse)]
+[Message(MessageCode.ClubHideWaysResponse)]
 [MessagePackObject(false)]
 public class ClubHideWaysResponse : MessageData
 {

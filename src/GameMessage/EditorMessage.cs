@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// Pwd travels as given inside the packet; this type does no hashing or validation.
 /// </summary>
-[Message(MessageType.EditorUserPwdRequest), MessagePackObject(false)]
+[Message(MessageCode.EditorUserPwdRequest), MessagePackObject(false)]
 public class EditorUserPwdRequest : MessageData
 {
     [Key(0)]
@@ -17,7 +17,7 @@ public class EditorUserPwdRequest : MessageData
 /// <summary>
 /// UserName is echoed back so the client can match the reply to the account it edited.
 /// </summary>
-[Message(MessageType.EditorUserPwdResponse), MessagePackObject(false)]
+[Message(MessageCode.EditorUserPwdResponse), MessagePackObject(false)]
 public class EditorUserPwdResponse : MessageData
 {
     ///<summary>

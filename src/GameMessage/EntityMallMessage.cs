@@ -4,7 +4,7 @@ using Server.Core;
 
 namespace GameMessage;
 
-[Message(MessageType.EntityMallDataRequest)]
+[Message(MessageCode.EntityMallDataRequest)]
 [MessagePackObject(false)]
 public class EntityMallDataRequest : MessageData
 {
@@ -16,7 +16,7 @@ public class EntityMallDataRequest : MessageData
     public long Ver;
 }
 
-[Message(MessageType.EntityMallDataResponse)]
+[Message(MessageCode.EntityMallDataResponse)]
 [MessagePackObject(false)]
 public class EntityMallDataResponse : MessageData
 {
@@ -110,7 +110,7 @@ public class EntityMallProductData
 /// AddressId refers to a UserAddressEntity.Id; Account is a separate string field on the same
 /// request.
 /// </summary>
-[Message(MessageType.EntityMallExchangeRequest)]
+[Message(MessageCode.EntityMallExchangeRequest)]
 [MessagePackObject(false)]
 public class EntityMallExchangeRequest : MessageData
 {
@@ -124,7 +124,7 @@ public class EntityMallExchangeRequest : MessageData
     public string Account;
 }
 
-[Message(MessageType.EntityMallExchangeResponse)]
+[Message(MessageCode.EntityMallExchangeResponse)]
 [MessagePackObject(false)]
 public class EntityMallExchangeResponse : MessageData
 {
@@ -151,13 +151,13 @@ public class EntityMallExchangeResponse : MessageData
     }
 }
 
-[Message(MessageType.EntityMallOrderListRequest)]
+[Message(MessageCode.EntityMallOrderListRequest)]
 [MessagePackObject(false)]
 public class EntityMallOrderListRequest : MessageData
 {
 }
 
-[Message(MessageType.EntityMallOrderListResponse)]
+[Message(MessageCode.EntityMallOrderListResponse)]
 [MessagePackObject(false)]
 public class EntityMallOrderListResponse : MessageData
 {

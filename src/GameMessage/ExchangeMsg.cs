@@ -1,6 +1,5 @@
 using GameMessage.Const;
 using MessagePack;
-using JalvaDor.ExcelTable;
 using System;
 
 namespace GameMessage
@@ -8,7 +7,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品表
     /// </summary>
-    [Message(MsgDef.MsgId.EntityCommodityRequest)]
+    [Message(MessageCode.EntityCommodityRequest)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class EntityCommodityRequest : MessageData
@@ -23,7 +22,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品表回复
     /// </summary>
-    [Message(MsgDef.MsgId.EntityCommodityResponse)]
+    [Message(MessageCode.EntityCommodityResponse)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class EntityCommodityResponse : MessageData
@@ -43,7 +42,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品
     /// </summary>
-    [Message(MsgDef.MsgId.ExChangeEntityCommodityRequest)]
+    [Message(MessageCode.ExChangeEntityCommodityRequest)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class ExChangeEntityCommodityRequest : MessageData
@@ -58,7 +57,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品回复
     /// </summary>
-    [Message(MsgDef.MsgId.ExChangeEntityCommodityResponse)]
+    [Message(MessageCode.ExChangeEntityCommodityResponse)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class ExChangeEntityCommodityResponse : MessageData
@@ -78,7 +77,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品记录
     /// </summary>
-    [Message(MsgDef.MsgId.ExChangeEntityRecordRequest)]
+    [Message(MessageCode.ExChangeEntityRecordRequest)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class ExChangeEntityRecordRequest : MessageData
@@ -89,7 +88,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品记录回复
     /// </summary>
-    [Message(MsgDef.MsgId.ExChangeEntityRecordResponse)]
+    [Message(MessageCode.ExChangeEntityRecordResponse)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class ExChangeEntityRecordResponse : MessageData
@@ -104,7 +103,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品（旧的）
     /// </summary>
-    [Message(MsgDef.MsgId.ExchangeCommodityRequest)]
+    [Message(MessageCode.ExchangeCommodityRequest)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class ExchangeCommodityRequest : MessageData
@@ -119,7 +118,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品回复
     /// </summary>
-    [Message(MsgDef.MsgId.ExchangeCommodityResponse)]
+    [Message(MessageCode.ExchangeCommodityResponse)]
     [MessagePackObject]
     [Obsolete("版本50以上过时")]
     public class ExchangeCommodityResponse : MessageData
@@ -140,7 +139,7 @@ namespace GameMessage
     /// <summary>
     /// ios支付验证
     /// </summary>
-    [Message(MsgDef.MsgId.AppStorePayVerifyRequest)]
+    [Message(MessageCode.AppStorePayVerifyRequest)]
     [MessagePackObject]
     public class AppStorePayVerifyRequest : MessageData
     {
@@ -154,7 +153,7 @@ namespace GameMessage
     /// <summary>
     /// ios支付验证回复
     /// </summary>
-    [Message(MsgDef.MsgId.AppStorePayVerifyResponse)]
+    [Message(MessageCode.AppStorePayVerifyResponse)]
     [MessagePackObject]
     public class AppStorePayVerifyResponse : MessageData
     {

@@ -9,7 +9,7 @@ namespace GameMessage
     /// <summary>
     /// 请求钻石商城内容
     /// </summary>
-    [Message(MsgDef.MsgId.DiamondMallDataRequest)]
+    [Message(MessageCode.DiamondMallDataRequest)]
     [MessagePackObject]
     public class DiamondMallDataRequest : MessageData
     {
@@ -33,7 +33,7 @@ namespace GameMessage
     /// <summary>
     /// 请求钻石商城内容回复
     /// </summary>
-    [Message(MsgDef.MsgId.DiamondMallDataResponse)]
+    [Message(MessageCode.DiamondMallDataResponse)]
     [MessagePackObject]
     public class DiamondMallDataResponse : MessageData
     {
@@ -96,7 +96,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品内容
     /// </summary>
-    [Message(MsgDef.MsgId.ExchangeMallDataRequest)]
+    [Message(MessageCode.ExchangeMallDataRequest)]
     [MessagePackObject]
     public class ExchangeMallDataRequest : MessageData
     {
@@ -120,7 +120,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换商品内容回复
     /// </summary>
-    [Message(MsgDef.MsgId.ExchangeMallDataResponse)]
+    [Message(MessageCode.ExchangeMallDataResponse)]
     [MessagePackObject]
     public class ExchangeMallDataResponse : MessageData
     {
@@ -182,7 +182,7 @@ namespace GameMessage
     /// <summary>
     /// 请求兑换数据
     /// </summary>
-    [Message(MsgDef.MsgId.ExchangeMallRequest)]
+    [Message(MessageCode.ExchangeMallRequest)]
     [MessagePackObject]
     public class ExchangeMallRequest : MessageData
     {
@@ -202,7 +202,7 @@ namespace GameMessage
     /// <summary>
     /// 兑换回复
     /// </summary>
-    [Message(MsgDef.MsgId.ExchangeMallResponse)]
+    [Message(MessageCode.ExchangeMallResponse)]
     [MessagePackObject]
     public class ExchangeMallResponse : MessageData
     {

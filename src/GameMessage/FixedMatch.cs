@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 获取定时赛的数据
     /// </summary>
-    [Message(MsgDef.MsgId.GetFixedMatchDataByIdRequest)]
+    [Message(MessageCode.GetFixedMatchDataByIdRequest)]
     [MessagePackObject]
     public class GetFixedMatchDataByIdRequest : MessageData
     {
@@ -14,7 +14,7 @@ namespace GameMessage
     /// <summary>
     /// 获取定时赛的数据
     /// </summary>
-    [Message(MsgDef.MsgId.GetFixedMatchDataByIdResponse)]
+    [Message(MessageCode.GetFixedMatchDataByIdResponse)]
     [MessagePackObject]
     public class GetFixedMatchDataByIdResponse : MessageData
     {
@@ -28,7 +28,7 @@ namespace GameMessage
     /// <summary>
     /// 获取定时赛的回放数据
     /// </summary>
-    [Message(MsgDef.MsgId.GetWarPlayerBackDataRequest)]
+    [Message(MessageCode.GetWarPlayerBackDataRequest)]
     [MessagePackObject]
     public class GetWarPlayerBackDataRequest : MessageData
     {
@@ -43,7 +43,7 @@ namespace GameMessage
     /// <summary>
     /// 获取定时赛的回放
     /// </summary>
-    [Message(MsgDef.MsgId.GetWarPlayerBackDataResponse)]
+    [Message(MessageCode.GetWarPlayerBackDataResponse)]
     [MessagePackObject]
     public class GetWarPlayerBackDataResponse : MessageData
     {
@@ -59,7 +59,7 @@ namespace GameMessage
     /// <summary>
     /// 获取年度赛信息
     /// </summary>
-    [Message(MsgDef.MsgId.GetYearMatchInfoRequest)]
+    [Message(MessageCode.GetYearMatchInfoRequest)]
     [MessagePackObject]
     public  class GetYearMatchInfoRequest : MessageData
     {
@@ -68,7 +68,7 @@ namespace GameMessage
     /// <summary>
     /// 获取年度赛信息回复
     /// </summary>
-    [Message(MsgDef.MsgId.GetYearMatchInfoResponse)]
+    [Message(MessageCode.GetYearMatchInfoResponse)]
     [MessagePackObject]
     public class GetYearMatchInfoResponse : MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部请求领取任务奖励
     /// </summary>
-    [Message(GameMessageType.LeagueAwardRequest)]
+    [Message(MessageCode.LeagueAwardRequest)]
     [MessagePackObject(false)]
     public class LeagueAwardRequest: MessageData
     {
@@ -19,7 +19,7 @@ namespace GameMessage
     /// <summary>
     /// 请求领取任务奖励的返回结果
     /// </summary>
-    [Message(GameMessageType.LeagueAwardResponse)]
+    [Message(MessageCode.LeagueAwardResponse)]
     [MessagePackObject(false)]
     public class LeagueAwardResponse: MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// DelExpiredEml is an int flag rather than a bool, so its values are interpreted by the handler.
 /// </summary>
-[Message(MessageType.EmlUnReadCntRequest), MessagePackObject(false)]
+[Message(MessageCode.EmlUnReadCntRequest), MessagePackObject(false)]
 public class EmlUnReadCntRequest : MessageData
 {
     [Key(0)]
@@ -14,7 +14,7 @@ public class EmlUnReadCntRequest : MessageData
     public int EmlType;
 }
 
-[Message(MessageType.EmlUnReadCntResponse), MessagePackObject(false)]
+[Message(MessageCode.EmlUnReadCntResponse), MessagePackObject(false)]
 public class EmlUnReadCntResponse : MessageData
 {
     [Key(0)]
@@ -23,14 +23,14 @@ public class EmlUnReadCntResponse : MessageData
     public int UnReadEmlCnt;
 }
 
-[Message(MessageType.EmlsUnReadRequest), MessagePackObject(false)]
+[Message(MessageCode.EmlsUnReadRequest), MessagePackObject(false)]
 public class EmlsUnReadRequest : MessageData
 {
     [Key(0)]
     public int EmlType;
 }
 
-[Message(MessageType.EmlsUnReadResponse), MessagePackObject(false)]
+[Message(MessageCode.EmlsUnReadResponse), MessagePackObject(false)]
 public class EmlsUnReadResponse : MessageData
 {
     [Key(0)]
@@ -43,7 +43,7 @@ public class EmlsUnReadResponse : MessageData
 /// Weiyima is sent back in ReadEmlResponse so the client can match the result to the mail it acted
 /// on.
 /// </summary>
-[Message(MessageType.ReadEmlRequest), MessagePackObject(false)]
+[Message(MessageCode.ReadEmlRequest), MessagePackObject(false)]
 public class ReadEmlRequest : MessageData
 {
     [Key(0)]
@@ -59,7 +59,7 @@ public class ReadEmlRequest : MessageData
     public string? Weiyima;
 }
 
-[Message(MessageType.ReadEmlResponse), MessagePackObject(false)]
+[Message(MessageCode.ReadEmlResponse), MessagePackObject(false)]
 public class ReadEmlResponse : MessageData
 {
     [Key(0)]

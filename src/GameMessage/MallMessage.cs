@@ -4,13 +4,13 @@ using Server.Core;
 
 namespace GameMessage;
 
-[Message(MessageType.UserAddressListRequest)]
+[Message(MessageCode.UserAddressListRequest)]
 [MessagePackObject(false)]
 public class UserAddressListRequest : MessageData
 {
 }
 
-[Message(MessageType.UserAddressListResponse)]
+[Message(MessageCode.UserAddressListResponse)]
 [MessagePackObject(false)]
 public class UserAddressListResponse : MessageData
 {
@@ -38,7 +38,7 @@ public class UserAddressListResponse : MessageData
     }
 }
 
-[Message(MessageType.EditorUserAddressListRequest)]
+[Message(MessageCode.EditorUserAddressListRequest)]
 [MessagePackObject(false)]
 public class EditorUserAddressListRequest : MessageData
 {
@@ -48,7 +48,7 @@ public class EditorUserAddressListRequest : MessageData
     public UserAddressEntity? Address;
 }
 
-[Message(MessageType.EditorUserAddressListResponse)]
+[Message(MessageCode.EditorUserAddressListResponse)]
 [MessagePackObject(false)]
 public class EditorUserAddressListResponse : MessageData
 {
@@ -84,7 +84,7 @@ public class EditorUserAddressListResponse : MessageData
     }
 }
 
-[Message(MessageType.DeleteUserAddressListRequest)]
+[Message(MessageCode.DeleteUserAddressListRequest)]
 [MessagePackObject(false)]
 public class DeleteUserAddressListRequest : MessageData
 {
@@ -92,7 +92,7 @@ public class DeleteUserAddressListRequest : MessageData
     public int UserAddressId;
 }
 
-[Message(MessageType.DeleteUserAddressListResponse)]
+[Message(MessageCode.DeleteUserAddressListResponse)]
 [MessagePackObject(false)]
 public class DeleteUserAddressListResponse : MessageData
 {
@@ -120,7 +120,7 @@ public class DeleteUserAddressListResponse : MessageData
     }
 }
 
-[Message(MessageType.UserAddressSetDefaultRequest)]
+[Message(MessageCode.UserAddressSetDefaultRequest)]
 [MessagePackObject(false)]
 public class UserAddressSetDefaultRequest : MessageData
 {
@@ -128,7 +128,7 @@ public class UserAddressSetDefaultRequest : MessageData
     public int UserAddressId;
 }
 
-[Message(MessageType.UserAddressSetDefaultResponse)]
+[Message(MessageCode.UserAddressSetDefaultResponse)]
 [MessagePackObject(false)]
 public class UserAddressSetDefaultResponse : MessageData
 {
@@ -152,13 +152,13 @@ public class UserAddressSetDefaultResponse : MessageData
     }
 }
 
-[Message(MessageType.UserAddressGetDefaultRequest)]
+[Message(MessageCode.UserAddressGetDefaultRequest)]
 [MessagePackObject(false)]
 public class UserAddressGetDefaultRequest : MessageData
 {
 }
 
-[Message(MessageType.UserAddressGetDefaultResponse)]
+[Message(MessageCode.UserAddressGetDefaultResponse)]
 [MessagePackObject(false)]
 public class UserAddressGetDefaultResponse : MessageData
 {

@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 请求日志
     /// </summary>
-    [Message(GameMessageType.ClubMatchAwardLogRequest)]
+    [Message(MessageCode.ClubMatchAwardLogRequest)]
     [MessagePackObject(false)]
     public class ClubMatchAwardLogRequest : MessageData
     {
@@ -17,7 +17,7 @@ namespace GameMessage
     /// <summary>
     /// 日志响应
     /// </summary>
-    [Message(GameMessageType.ClubMatchAwardLogResponse)]
+    [Message(MessageCode.ClubMatchAwardLogResponse)]
     [MessagePackObject(false)]
     public class ClubMatchAwardLogResponse : MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 测试发消息
     /// </summary>
-    [Message(MsgDef.MsgId.MessageTestRequest)]
+    [Message(MessageCode.GameCenter_TestRequest)]
     [MessagePackObject]
     public class MessageTestRequest : MessageData
     {
@@ -26,7 +26,7 @@ namespace GameMessage
     /// <summary>
     /// 测试收消息
     /// </summary>
-    [Message(MsgDef.MsgId.MessageTestResponse)]
+    [Message(MessageCode.GameCenter_TestResponse)]
     [MessagePackObject]
     public class MessageTestResponse : MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 获取测试者领取任务Id
     /// </summary>
-    [Message(MsgDef.MsgId.GameTestTaskIdRequest)]
+    [Message(MessageCode.GameTestTaskIdRequest)]
     [MessagePackObject]
     public class GameTestTaskIdRequest : MessageData
     {
@@ -19,7 +19,7 @@ namespace GameMessage
     /// <summary>
     /// 获取到的测试者任务Id
     /// </summary>
-    [Message(MsgDef.MsgId.GameTestTaskIdResponse)]
+    [Message(MessageCode.GameTestTaskIdResponse)]
     [MessagePackObject]
     public class GameTestTaskIdResponse : MessageData
     {

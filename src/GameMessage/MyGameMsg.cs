@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 获取MiniGameToken
     /// </summary>
-    [Message(MsgDef.MsgId.MiniGameTokenRequest)]
+    [Message(MessageCode.MiniGameTokenRequest)]
     [MessagePackObject]
     public class MiniGameTokenRequest : MessageData
     {
@@ -15,7 +15,7 @@ namespace GameMessage
     /// <summary>
     /// 获取MiniGameToken
     /// </summary>
-    [Message(MsgDef.MsgId.MiniGameTokenResponse)]
+    [Message(MessageCode.MiniGameTokenResponse)]
     [MessagePackObject]
     public class MiniGameTokenResponse : MessageData
     {
@@ -35,7 +35,7 @@ namespace GameMessage
     /// <summary>
     /// 请求MyGameInfo
     /// </summary>
-    [Message(MsgDef.MsgId.MyGameInfoRequest)]
+    [Message(MessageCode.MyGameInfoRequest)]
     [MessagePackObject]
     public class MyGameInfoRequest : MessageData
     {
@@ -45,7 +45,7 @@ namespace GameMessage
     /// <summary>
     /// 请求MyGameInfo
     /// </summary>
-    [Message(MsgDef.MsgId.MyGameInfoResponse)]
+    [Message(MessageCode.MyGameInfoResponse)]
     [MessagePackObject]
     public class MyGameInfoResponse : MessageData
     {

@@ -8,7 +8,7 @@ namespace GameMessage
     /// <summary>
     /// 支付请求
     /// </summary>
-    [Message(MsgDef.MsgId.PayPrepareRequest)]
+    [Message(MessageCode.PayPrepareRequest)]
     [MessagePackObject]
     public class PayPrepareRequest : MessageData
     {
@@ -64,7 +64,7 @@ namespace GameMessage
     /// <summary>
     /// 支付请求的回调
     /// </summary>
-    [Message(MsgDef.MsgId.PayPrepareResponse)]
+    [Message(MessageCode.PayPrepareResponse)]
     [MessagePackObject]
     public class PayPrepareResponse : MessageData
     {
@@ -108,7 +108,7 @@ namespace GameMessage
     /// <summary>
     /// 纯客户端的充值回调
     /// </summary>
-    [Message(MsgDef.MsgId.PayC2SNotifyRequest)]
+    [Message(MessageCode.PayC2SNotifyRequest)]
     [MessagePackObject]
     public class PayC2SNotifyRequest : MessageData
     {
@@ -128,7 +128,7 @@ namespace GameMessage
     /// <summary>
     /// 纯客户端的充值回应
     /// </summary>
-    [Message(MsgDef.MsgId.PayC2SNotifyResponse)]
+    [Message(MessageCode.PayC2SNotifyResponse)]
     [MessagePackObject]
     public class PayC2SNotifyResponse : MessageData
     {

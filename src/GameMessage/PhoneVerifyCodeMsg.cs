@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 获取验证码请求
     /// </summary>
-    [Message(MsgDef.MsgId.PhoneVerifyCodeRequest)]
+    [Message(MessageCode.PhoneVerifyCodeRequest)]
     [MessagePackObject]
     public class PhoneVerifyCodeRequest : MessageData
     {
@@ -26,7 +26,7 @@ namespace GameMessage
     /// <summary>
     /// 获取验证码回复
     /// </summary>
-    [Message(MsgDef.MsgId.PhoneVerifyCodeResponse)]
+    [Message(MessageCode.PhoneVerifyCodeResponse)]
     [MessagePackObject]
     public class PhoneVerifyCodeResponse : MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 获取玩家基本信息请求
     /// </summary>
-    [Message(MsgDef.MsgId.PlayerBasicInfoRequest)]
+    [Message(MessageCode.PlayerBasicInfoRequest)]
     [MessagePackObject(false)]
     public class PlayerBasicInfoRequest : MessageData
     {
@@ -20,7 +20,7 @@ namespace GameMessage
     /// Reply to PlayerBasicInfoRequest with one PlayerBasicInfo per resolved id.
     /// MessagePackObject(false) means integer keys, so the [Key] numbers fix the wire layout.
     /// </summary>
-    [Message(MsgDef.MsgId.PlayerBasicInfoResponse)]
+    [Message(MessageCode.PlayerBasicInfoResponse)]
     [MessagePackObject(false)]
     public class PlayerBasicInfoResponse : MessageData
     {

@@ -5,13 +5,13 @@ namespace GameMessage;
 /// <summary>
 /// Values may be null; each entry records ChangeValue and the resulting NowValue at ChangeTime.
 /// </summary>
-[Message(MessageType.AssetDetailRequest), MessagePackObject(false)]
+[Message(MessageCode.AssetDetailRequest), MessagePackObject(false)]
 public class AssetDetailRequest : MessageData
 {
     [Key(0)]
     public int AssetId;
 }
-[Message(MessageType.AssetDetailResponse), MessagePackObject(false)]
+[Message(MessageCode.AssetDetailResponse), MessagePackObject(false)]
 public class AssetDetailResponse : MessageData
 {
     [Key(0)]

@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// Edits the player's sex and head image together in a single request.
     /// </summary>
-    [Message(MsgDef.MsgId.EditorPlayerSexOrPhotoRequest)]
+    [Message(MessageCode.EditorPlayerSexOrPhotoRequest)]
     [MessagePackObject]
     public class EditorPlayerSexOrPhotoRequest : MessageData
     {
@@ -24,7 +24,7 @@ namespace GameMessage
     /// <summary>
     /// Empty acknowledgement; the reply carries no status field.
     /// </summary>
-    [Message(MsgDef.MsgId.EditorPlayerSexOrPhotoResponse)]
+    [Message(MessageCode.EditorPlayerSexOrPhotoResponse)]
     [MessagePackObject]
     public class EditorPlayerSexOrPhotoResponse : MessageData
     {

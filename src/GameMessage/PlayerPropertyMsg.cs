@@ -8,7 +8,7 @@ namespace GameMessage
     /// <summary>
     /// 获取玩家道具
     /// </summary>
-    [Message(MsgDef.MsgId.PlayerPropertyRequest)]
+    [Message(MessageCode.PlayerPropertyRequest)]
     [MessagePackObject]
     public class PlayerPropertyRequest : MessageData
     {
@@ -18,7 +18,7 @@ namespace GameMessage
     /// <summary>
     /// 获取玩家道具回复
     /// </summary>
-    [Message(MsgDef.MsgId.PlayerPropertyResponse)]
+    [Message(MessageCode.PlayerPropertyResponse)]
     [MessagePackObject]
     public class PlayerPropertyResponse : MessageData
     {
@@ -32,7 +32,7 @@ namespace GameMessage
     /// <summary>
     /// 玩家道具
     /// </summary>
-    [Message(MsgDef.MsgId.PlayerAwardNotify)]
+    [Message(MessageCode.PlayerAwardNotify)]
     [MessagePackObject]
     public class PlayerAwardNotify : MessageData
     {

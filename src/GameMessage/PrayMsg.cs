@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// 祈福请求
     /// </summary>
-    [Message(MsgDef.MsgId.PrayRequest)]
+    [Message(MessageCode.PrayRequest)]
     [MessagePackObject]
     public class PrayRequest : MessageData
     {
@@ -25,7 +25,7 @@ namespace GameMessage
     /// <summary>
     /// 祈福回复
     /// </summary>
-    [Message(MsgDef.MsgId.PrayResponse)]
+    [Message(MessageCode.PrayResponse)]
     [MessagePackObject]
     public class PrayResponse : MessageData
     {

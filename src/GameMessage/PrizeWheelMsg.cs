@@ -7,7 +7,7 @@ namespace GameMessage
     /// <summary>
     /// Asks for the current prize wheel state; it takes no parameters.
     /// </summary>
-    [Message(MsgDef.MsgId.PrizeWheelDataRequest)]
+    [Message(MessageCode.PrizeWheelDataRequest)]
     [MessagePackObject]
     public class PrizeWheelDataRequest : MessageData
     {
@@ -17,7 +17,7 @@ namespace GameMessage
     /// <summary>
     /// 请求转盘数据回复
     /// </summary>
-    [Message(MsgDef.MsgId.PrizeWheelDataResponse)]
+    [Message(MessageCode.PrizeWheelDataResponse)]
     [MessagePackObject]
     public class PrizeWheelDataResponse : MessageData
     {
@@ -61,7 +61,7 @@ namespace GameMessage
     /// <summary>
     /// 请求抽奖请求
     /// </summary>
-    [Message(MsgDef.MsgId.PrizeWheelRewardRequest)]
+    [Message(MessageCode.PrizeWheelRewardRequest)]
     [MessagePackObject]
     public class PrizeWheelRewardRequest : MessageData
     {
@@ -92,7 +92,7 @@ namespace GameMessage
     /// <summary>
     /// Result of one wheel spin, which can carry a refreshed wheel state.
     /// </summary>
-    [Message(MsgDef.MsgId.PrizeWheelRewardResponse)]
+    [Message(MessageCode.PrizeWheelRewardResponse)]
     [MessagePackObject]
     public class PrizeWheelRewardResponse : MessageData
     {

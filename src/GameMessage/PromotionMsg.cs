@@ -5,7 +5,7 @@ namespace GameMessage
     /// <summary>
     /// Request to activate promotion for the current user; it carries no payload.
     /// </summary>
-    [Message(MsgDef.MsgId.ActivatePromotionRequest)]
+    [Message(MessageCode.ActivatePromotionRequest)]
     [MessagePackObject]
     public class ActivatePromotionRequest:MessageData
     {
@@ -15,7 +15,7 @@ namespace GameMessage
     /// <summary>
     /// Reply to activation; ResultCode gives the outcome.
     /// </summary>
-    [Message(MsgDef.MsgId.ActivatePromotionResponse)]
+    [Message(MessageCode.ActivatePromotionResponse)]
     [MessagePackObject]
     public class ActivatePromotionResponse:MessageData
     {
@@ -29,7 +29,7 @@ namespace GameMessage
     /// <summary>
     /// Asks whether the current user is a promoter.
     /// </summary>
-    [Message(MsgDef.MsgId.GetUserIsPromotionRequest)]
+    [Message(MessageCode.GetUserIsPromotionRequest)]
     [MessagePackObject]
     public class GetUserIsPromotionRequest:MessageData
     {
@@ -39,7 +39,7 @@ namespace GameMessage
     /// <summary>
     /// Reply carrying only the promoter flag.
     /// </summary>
-    [Message(MsgDef.MsgId.GetUserIsPromotionResponse)]
+    [Message(MessageCode.GetUserIsPromotionResponse)]
     [MessagePackObject]
     public class GetUserIsPromotionResponse:MessageData
     {
@@ -53,7 +53,7 @@ namespace GameMessage
     /// <summary>
     /// Requests promotion reward records for one calendar month.
     /// </summary>
-    [Message(MsgDef.MsgId.GetPromotionRewardDataRequest)]
+    [Message(MessageCode.GetPromotionRewardDataRequest)]
     [MessagePackObject]
     public class GetPromotionRewardDataRequest : MessageData
     {
@@ -73,7 +73,7 @@ namespace GameMessage
     /// <summary>
     /// Promotion reward records for the requested month, one entry per record.
     /// </summary>
-    [Message(MsgDef.MsgId.GetPromotionRewardDataResponse)]
+    [Message(MessageCode.GetPromotionRewardDataResponse)]
     [MessagePackObject]
     public class GetPromotionRewardDataResponse : MessageData
     {

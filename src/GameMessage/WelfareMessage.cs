@@ -7,12 +7,12 @@ namespace GameMessage;
 /// Every message marked Obsolete here carries the note "过时 above version 50"; ShakeTree is the only
 /// pair here without that mark.
 /// </summary>
-[Message(MessageType.WelfareDataRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.WelfareDataRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class WelfareDataRequest : MessageData
 {
 }
 
-[Message(MessageType.WelfareDataResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.WelfareDataResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class WelfareDataResponse : MessageData
 {
     [Key(0)]
@@ -25,7 +25,7 @@ public class WelfareDataResponse : MessageData
 /// Poor, Relief and IsAd are raw client inputs; their meaning and range are decided wherever the
 /// request is handled.
 /// </summary>
-[Message(MessageType.ReliefRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.ReliefRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class ReliefRequest : MessageData
 {
     [Key(0)]
@@ -36,7 +36,7 @@ public class ReliefRequest : MessageData
     public bool IsAd;
 }
 
-[Message(MessageType.ReliefResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.ReliefResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class ReliefResponse : MessageData
 {
     [Key(0)]
@@ -52,14 +52,14 @@ public class ReliefResponse : MessageData
 /// IsActivity is echoed back in TurnTableResponse, so the client can match a reply to the kind of
 /// spin it asked for.
 /// </summary>
-[Message(MessageType.TurnTableRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.TurnTableRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class TurnTableRequest : MessageData
 {
     [Key(0)]
     public bool IsActivity;
 }
 
-[Message(MessageType.TurnTableResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.TurnTableResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class TurnTableResponse : MessageData
 {
     [Key(0)]
@@ -75,14 +75,14 @@ public class TurnTableResponse : MessageData
 /// <summary>
 /// The response echoes BoxIndex so the client knows which box the ResultCode refers to.
 /// </summary>
-[Message(MessageType.SignBoxRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.SignBoxRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class SignBoxRequest : MessageData
 {
     [Key(0)]
     public int BoxIndex;
 }
 
-[Message(MessageType.SignBoxResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.SignBoxResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class SignBoxResponse : MessageData
 {
     [Key(0)]
@@ -92,12 +92,12 @@ public class SignBoxResponse : MessageData
 }
 
 
-[Message(MessageType.AdGiftRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.AdGiftRequest), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class AdGiftRequest : MessageData
 {
 }
 
-[Message(MessageType.AdGiftResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
+[Message(MessageCode.AdGiftResponse), Obsolete("版本50以上过时"), MessagePackObject(false)]
 public class AdGiftResponse : MessageData
 {
     [Key(0)]
@@ -112,14 +112,14 @@ public class AdGiftResponse : MessageData
 /// Cnt is the number requested; ExpendMoney is a long in the response while the reward counts are
 /// ints.
 /// </summary>
-[Message(MessageType.ShakeTreeRequest), MessagePackObject(false)]
+[Message(MessageCode.ShakeTreeRequest), MessagePackObject(false)]
 public class ShakeTreeRequest : MessageData
 {
     [Key(0)]
     public int Cnt;
 }
 
-[Message(MessageType.ShakeTreeResponse), MessagePackObject(false)]
+[Message(MessageCode.ShakeTreeResponse), MessagePackObject(false)]
 public class ShakeTreeResponse : MessageData
 {
     [Key(0)]

@@ -3,15 +3,11 @@ using MessagePack;
 
 namespace GameMessage.LPTaoShang
 {
-    [MessagePackObject]
     /// <summary>
     /// 掼蛋 上游 玩家手牌结构
     /// </summary>
-    public struct DaZhaCardPack
+    public partial struct DaZhaCardPack
     {
-        [Key(0)]
-        public PlayCard[] PlayCard;
-
         /// <summary>
         /// Hand-built JSON with keys 玩家1 to 玩家3; PlayCard must hold at least 3 entries or indexing
         /// throws.

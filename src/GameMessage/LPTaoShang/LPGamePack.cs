@@ -6,7 +6,7 @@ namespace GameMessage.LPTaoShang
     /// Init always makes four seats. Each PlayCard inside keeps null CardInfos until its own Init.
     /// </summary>
     [MessagePackObject(false), CloseReflection]
-    public struct DaZhaCardPack 
+    public partial struct DaZhaCardPack 
     {
         public void Init ()
         {
@@ -22,7 +22,7 @@ namespace GameMessage.LPTaoShang
     /// them apart.
     /// </summary>
     [MessagePackObject(false), CloseReflection]
-    public struct PlayCard
+    public partial struct PlayCard
     {
         public void Init (int len)
         {

@@ -4,15 +4,11 @@ using MessagePack;
 
 namespace GameMessage.LPTaoShang
 {
-    [MessagePackObject]
     /// <summary>
     /// 掼蛋 上游 指定》位置的扑克牌结构
     /// </summary>
-    public struct PlayCard
+    public partial struct PlayCard
     {
-        [Key(0)]
-        public TCardInfo[] CardInfos;
-
         /// <summary>
         /// Writes a JSON array of the cards; an empty array gives "[]", and a null CardInfos
         /// throws.

@@ -8,41 +8,15 @@ namespace GameMessage.LPTaoShang
     /// 如果最后一张两张出的话，只能出单张。 2张出完不算完，还需要出一张5 也就是3张。如果最后5张的话 那只有出两张
     /// 如果2张7在中间，那么就需要出4张牌了。如果2张7的话玩家没牌了，就需要出2张5 或者2张王 不然的话就把2张7直接走。
     /// </summary>
-    [MessagePackObject]
-    public struct PlayOutCardShang
+    public partial struct PlayOutCardShang
     {
-        /// <summary>
-        /// /当前玩家位置 0-3  3为无上家
-        /// </summary>
-        [Key(0)]
-        public byte Pos;
-
-        /// <summary>
-        /// 出牌的类型
-        /// </summary>
-        [Key(1)]
-        public CardType1 Type;
-
-        /// <summary>
-        /// 1-2-3张   例如 用1-0012或者1-0010
-        /// </summary>
-        [Key(2)]
-        public byte GameNum;
-
-        /// <summary>
-        /// 那几张牌 0代表没有张     0-8: xxx1  0-16: xxx1x2
-        /// </summary>
-        [Key(3)]
-        public TCardInfo[] Cards;
-
-
         /// <summary>
         /// Keeps a Cards array of at least 3 slots and clears the first 3; a longer array keeps its
         /// extra entries.
         /// </summary>
         public void Reset()
         {
-            Type = CardType1.Type_Null;
+            Type = CardType1.None;
             GameNum = 0;
 
             // 确保Cards至少为3

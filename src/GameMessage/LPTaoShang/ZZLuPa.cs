@@ -119,7 +119,7 @@ namespace GameMessage.LPTaoShang
     }
 
     [MessagePackObject]
-    public struct PlayOutCard : IPlayOutCardType1
+    public partial struct PlayOutCard : IPlayOutCardType1
     {
         [Key(0)]
         public byte Pos { get; set; }
@@ -142,7 +142,7 @@ namespace GameMessage.LPTaoShang
         }
     }
     [MessagePackObject]
-    public struct PlayOutCardShang
+    public partial struct PlayOutCardShang
     {
         [Key(0)]
         public byte Pos;
@@ -234,7 +234,7 @@ namespace GameMessage.LPBaoWang
     }
 
     [MessagePackObject]
-    public struct Rule
+    public partial struct Rule
     {
         [Key(0)]
         public byte PlayerNum;

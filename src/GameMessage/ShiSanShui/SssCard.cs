@@ -1,7 +1,5 @@
 using MessagePack;
 using System;
-using Logic;
-using Logic.Poker;
 
 namespace GameMessage.ShiSanShui
 {
