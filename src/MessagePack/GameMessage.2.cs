@@ -12,7 +12,7 @@ namespace MessagePack
     using System.Buffers;
     using MessagePack;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
 
         internal partial class GameMessage

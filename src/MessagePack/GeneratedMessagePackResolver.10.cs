@@ -8,12 +8,26 @@ using global::MessagePack;
 
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {
             internal sealed partial class RealNameInfoRequestFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::GameMessage.RealNameInfoRequest>
             {
+                public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::GameMessage.RealNameInfoRequest value, global::MessagePack.MessagePackSerializerOptions options)
+                {
+                    if (value == null) { writer.WriteNil(); return; }
+
+                    writer.WriteArrayHeader(0);
+                }
+
+                public global::GameMessage.RealNameInfoRequest Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                {
+                    if (reader.TryReadNil()) return null;
+                    reader.Skip();
+
+                    return new global::GameMessage.RealNameInfoRequest();
+                }
             }
 
             /// <summary>

@@ -15,7 +15,7 @@ using System.Runtime.CompilerServices;
 
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : IFormatterResolver
+    public partial class GeneratedMessagePackResolver : IFormatterResolver
     {
         internal partial class GameMessage
         {

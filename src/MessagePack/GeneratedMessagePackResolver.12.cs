@@ -13,7 +13,7 @@ namespace MessagePack
     using global::MessagePack;
     using global::MessagePack.Internal;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {

@@ -10,7 +10,7 @@ using System.Buffers;
 // ReSharper disable once CheckNamespace
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         #region ******************namespaceGameMessage******************
         internal partial class GameMessage

@@ -35,7 +35,7 @@ namespace MessagePack
     using System.Buffers;
     using MessagePack;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {

@@ -4,7 +4,7 @@ namespace MessagePack
 {
     using MessagePack;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class UnityGame
         {

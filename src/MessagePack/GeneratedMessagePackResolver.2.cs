@@ -1,6 +1,6 @@
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {
@@ -1014,6 +1014,50 @@ namespace MessagePack
                         resolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.BanId, options);
                         resolver.GetFormatterWithVerify<System.Collections.Generic.List<int>>().Serialize(ref writer, value.UserIds, options);
                     }
+                }
+                
+                public global::GameMessage.ClubBanGroupEditorResponse Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                {
+                    if(reader.TryReadNil())
+                    {
+                        return null;
+                    }
+                    
+                    options.Security.DepthStep(ref reader);
+                    var resolver = options.Resolver;
+                    var length = reader.ReadArrayHeader();
+                    var result = new global::GameMessage.ClubBanGroupEditorResponse();
+                    
+                    for (int i = 0; i < length; i++)
+                    {
+                        switch (i)
+                        {
+                            case 0:
+                                result.ResultCode = reader.ReadInt32();
+                                break;
+                            case 1:
+                                result.OperatorType = reader.ReadByte();
+                                break;
+                            case 2:
+                                result.ClubId = reader.ReadInt32();
+                                break;
+                            case 3:
+                                result.Style = reader.ReadInt32();
+                                break;
+                            case 4:
+                                result.BanId = resolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                break;
+                            case 5:
+                                result.UserIds = resolver.GetFormatterWithVerify<System.Collections.Generic.List<int>>().Deserialize(ref reader, options);
+                                break;
+                            default:
+                                reader.Skip();
+                                break;
+                        }
+                    }
+                    
+                    reader.Depth--;
+                    return result;
                 }
             }
         }

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 #nullable disable
 namespace MessagePack
 {
-  internal partial class GeneratedMessagePackResolver : IFormatterResolver
+  public partial class GeneratedMessagePackResolver : IFormatterResolver
   {
     internal partial class GameMessage
     {

@@ -7,7 +7,7 @@ namespace MessagePack
 
     using global::MessagePack.Formatters;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
 
         /// <summary>
@@ -67,7 +67,73 @@ namespace MessagePack
                 writer.Write(value.zuobichengdu);
             }
 
-            
+            public global::GameMessage.DeviceInfo Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+            {
+                if (reader.TryReadNil())
+                {
+                    return null;
+                }
+
+                options.Security.DepthStep(ref reader);
+                IFormatterResolver formatterResolver = options.Resolver;
+                var length = reader.ReadArrayHeader();
+                var result = new global::GameMessage.DeviceInfo();
+
+                for (int i = 0; i < length; i++)
+                {
+                    switch (i)
+                    {
+                        case 0:
+                            result.plat = reader.ReadInt32();
+                            break;
+                        case 1:
+                            result.wmsty = reader.ReadInt32();
+                            break;
+                        case 2:
+                            result.loginsty = reader.ReadInt32();
+                            break;
+                        case 3:
+                            result.weidu = reader.ReadDouble();
+                            break;
+                        case 4:
+                            result.jingdu = reader.ReadDouble();
+                            break;
+                        case 5:
+                            result.wifissd = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 6:
+                            result.wifimac = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 7:
+                            result.phone_imei = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 8:
+                            result.ip = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 9:
+                            result.province = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 10:
+                            result.city = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 11:
+                            result.district = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 12:
+                            result.address = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            break;
+                        case 13:
+                            result.zuobichengdu = reader.ReadInt32();
+                            break;
+                        default:
+                            reader.Skip();
+                            break;
+                    }
+                }
+
+                reader.Depth--;
+                return result;
+            }
         }
 
 		

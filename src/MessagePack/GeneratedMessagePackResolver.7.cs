@@ -13,12 +13,30 @@ namespace MessagePack
     using System;
     using MessagePack;
 
-    internal partial class GeneratedMessagePackResolver : IFormatterResolver
+    public partial class GeneratedMessagePackResolver : IFormatterResolver
     {
         internal partial class GameMessage
         {
             internal sealed partial class JianCaiTableInfoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::GameMessage.JianCaiTableInfo>
             {
+                public void Serialize(ref MessagePackWriter writer, global::GameMessage.JianCaiTableInfo value, MessagePackSerializerOptions options)
+                {
+                    if (value == null)
+                    {
+                        writer.WriteNil();
+                        return;
+                    }
+
+                    writer.WriteArrayHeader(7);
+                    writer.Write(value.TableId);
+                    writer.Write(value.TableNumber);
+                    writer.Write(value.RoundId);
+                    writer.Write(value.Team1Id);
+                    writer.Write(value.Team2Id);
+                    writer.Write(value.Team1Score);
+                    writer.Write(value.Team2Score);
+                }
+
                 /// <summary>
                 /// Reads a table record as a positional array: table id, table number, round id,
                 /// the two team ids, then the two team scores. Each field is identified only by its

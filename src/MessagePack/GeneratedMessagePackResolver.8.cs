@@ -7,7 +7,7 @@ using MessagePack;
 namespace MessagePack
 {
     /// <summary>Generated MessagePack resolver.</summary>
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {

@@ -7,7 +7,7 @@ namespace MessagePack
     using MessagePack;
     using MessagePack.Formatters;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {

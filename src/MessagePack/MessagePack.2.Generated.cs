@@ -3,13 +3,12 @@
 
 namespace MessagePack
 {
-    using Core.Net;
 
     using global::System;
     using System.Buffers;
     using global::MessagePack;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : IFormatterResolver
+    public partial class GeneratedMessagePackResolver : IFormatterResolver
     {
         private static partial class GeneratedMessagePackResolverGetFormatterHelper
         {

@@ -8,7 +8,7 @@ using System.Buffers;
 
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class GameMessage
         {
@@ -1011,6 +1011,32 @@ namespace MessagePack
                         // index 0.
                         writer.WriteArrayHeader(1);
                         formatterResolver.GetFormatterWithVerify<global::GameMessage.JJZhaDan.TCardInfo[]>().Serialize(ref writer, value.CardInfos, options);
+                    }
+
+                    public global::GameMessage.JJZhaDan.PlayCard Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                    {
+                        if (reader.TryReadNil()) throw new global::System.InvalidOperationException("typecode is null, struct not supported");
+
+                        options.Security.DepthStep(ref reader);
+                        var length = reader.ReadArrayHeader();
+                        IFormatterResolver formatterResolver = options.Resolver;
+                        var ____result = new global::GameMessage.JJZhaDan.PlayCard();
+
+                        for (int i = 0; i < length; i++)
+                        {
+                            switch (i)
+                            {
+                                case 0:
+                                    ____result.CardInfos = formatterResolver.GetFormatterWithVerify<global::GameMessage.JJZhaDan.TCardInfo[]>().Deserialize(ref reader, options);
+                                    break;
+                                default:
+                                    reader.Skip();
+                                    break;
+                            }
+                        }
+
+                        reader.Depth--;
+                        return ____result;
                     }
                 }
             }
