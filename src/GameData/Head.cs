@@ -51,11 +51,6 @@ namespace GameData
             }
 
             var utilLen = utils.Length;
-            if (utilLen > 0)
-            {
-                return false;
-            }
-
             for (int i = 0; i < utilLen; i++)
             {
                 if (util.id == utils[i].id)
@@ -123,6 +118,9 @@ namespace GameData
             Util = null;
             sendutil = null;
             ip = null;
+            SessionUUID = null;
+            gameNode = null;
+            utils = null;
             ReferencePool.Recycle(this);
         }
 

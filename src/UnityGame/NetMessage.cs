@@ -214,13 +214,9 @@ namespace UnityGame
 			var message = ReferencePool.Fetch<XiaoMiLoginVerificationResponse>(true);
 			return message;
 		}
-		/// <summary>
-		/// Calls the base Dispose instead of ReferencePool.Recycle, so this type never goes back to
-		/// the pool.
-		/// </summary>
 		public override void Dispose()
 		{
-			base.Dispose();
+			ReferencePool.Recycle(this);
 		}
 	}
 }
