@@ -171,6 +171,7 @@ namespace GameMessage.GuanDan
             tmp.CurRank = CurRank;
             tmp.GreaterPos = GreaterPos;
             tmp.Stage = Stage;
+            tmp.CurrentMultiple = CurrentMultiple;
             tmp.IndexRange = IndexRange;
             tmp.SelfPos = SelfPos;
             tmp.GreaterAction = GreaterAction;

@@ -72,10 +72,16 @@ namespace GameMessage.RCGeBang
         public byte FistPlay;
 
         /// <summary>
-        /// Does nothing. The byte fields start at 0, and both PlayOutCard values keep null Ids.
+        /// Resets the state of the last hand; both PlayOutCard values start with null Ids.
         /// </summary>
         public void Init(int len)
         {
+            GameZT = 0;
+            MaxPlayCard = new PlayOutCard();
+            ActivePlayCard = new PlayOutCard();
+            WhoPlay = 0;
+            PlayCount = 0;
+            FistPlay = 0;
         }
     }
 
