@@ -71,9 +71,16 @@ namespace GameMessage.Tests
         public void DeskScoresRoundsAndDissolves()
         {
             var desk = NewDesk();
+            desk.AddPlayer(new playerData { userid = 7, seat = 0 });
+            desk.AddPlayer(new playerData { userid = 8, seat = 2 });
             var round = desk.CreateBureau(4);
             Assert.Equal((4, 4), (round.id, round.playScore.Length));
-            Assert.Same(desk.seat, round.seat);
+            Assert.Equal(desk.seat, round.seat);
+            round.playScore[2] = 6;
+            desk.burs.Add(round);
+            DeskInfo.PlayerData removed = null;
+            desk.RemovePlayer(8, ref removed);
+            Assert.Equal(6L, desk.GetTotalScore(2));
 
             desk.burs.Add(new DeskInfo.Bureau(0, new long[] { 5, -5 }, new[] { 0, 1 }));
             desk.burs.Add(new DeskInfo.Bureau(1, new long[] { -1, 3 }, new[] { 1, 0 }));

@@ -315,12 +315,12 @@ namespace GameData
         }
 
         /// <summary>
-        /// Hands over the live seat array by reference, so a later change to seat shows in every
-        /// round built this way.
+        /// Hands over a copy of the seat array, so a later change to seat does not alter rounds
+        /// already built.
         /// </summary>
         public Bureau CreateBureau(int idx)
         {
-            return new Bureau(idx, new long[rule.maxCnt], seat);
+            return new Bureau(idx, new long[rule.maxCnt], seat == null ? null : (int[])seat.Clone());
         }
         /// <summary>
         /// 压缩玩家(提前开打)
