@@ -202,6 +202,9 @@ namespace GameMessage.Tests
             Assert.True(WorldPosition.CheckSafeDistance(here, north, 500));
             Assert.True(WorldPosition.CheckSafeDistance(here, near, 100));
             Assert.False(WorldPosition.CheckSafeDistance(here, near, 110));
+            var diagonal = new WorldPosition { jingdu = 116.003, weidu = 39.003 };
+            Assert.InRange(WorldPosition.GetDistance(here, diagonal), 400.0, 450.0);
+            Assert.False(WorldPosition.CheckSafeDistance(here, diagonal, 500));
             Assert.False(WorldPosition.CheckSafeDistance(here, new WorldPosition(), 100));
         }
     }

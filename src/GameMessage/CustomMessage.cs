@@ -580,10 +580,11 @@ namespace GameMessage
             double _dy = Math.Abs(pos0.weidu - pos1.weidu); //求出两个坐标平面正方形的宽度（y轴）。  
             double _dx = Math.Abs(pos0.jingdu - pos1.jingdu); //求出两个坐标平面正方形的长度（x轴）。  
 
-            // Cheap pre-check: when latitude and longitude differences together already exceed the
-            // limit, the points are treated as far apart without the trigonometric distance.
-            // Example: 0.004 + 0.002 = 0.006 > 0.005 returns true for a 500 m limit.
-            if ((_dy + _dx > limit))
+            // Cheap pre-check: when the latitude difference, or the longitude difference scaled by
+            // the cosine of the latitude, alone exceeds the limit, the points are treated as far
+            // apart without the great-circle distance.
+            // Example: a latitude difference of 0.006 > 0.005 returns true for a 500 m limit.
+            if (_dy > limit || _dx * Math.Cos(Rad(pos0.weidu)) > limit)
                 return true;
 
             // Only points close in degrees reach the exact great-circle distance, which is then
