@@ -239,14 +239,14 @@ namespace GameMessage
 			RegisterJianCaiBiSaiResponse g = Server.Core.ReferencePool.Fetch<RegisterJianCaiBiSaiResponse>();
 			
 			
+			g.ResultCode = 0;
 			g.IsRegister = false;
 			
 						return g; 
 		}
 		
 		/// <summary>
-		/// Nothing is cleared before recycling; Create resets IsRegister, but ResultCode keeps
-		/// whatever value it had.
+		/// Nothing is cleared before recycling; Create resets IsRegister and ResultCode.
 		/// </summary>
 		public override void Dispose()
         {
@@ -272,7 +272,7 @@ namespace GameMessage
 		[Key(1)] public JianCaiRaceCompetitionInfo Friend = null;
 		[Key(2)] public RaceGameInfo FriendGameInfo = null;
 		/// <summary>
-		/// Create sets no fields, so ResultCode keeps any value left from a previous use of this
+		/// Create resets ResultCode, so no value is kept from a previous use of this
 		/// pooled object.
 		/// </summary>
 		public static JianCaiGetTeammateApplyResponse Create()
@@ -281,6 +281,7 @@ namespace GameMessage
 			
 			
 			JianCaiGetTeammateApplyResponse g = Server.Core.ReferencePool.Fetch<JianCaiGetTeammateApplyResponse>();
+			g.ResultCode = 0;
 			
 			
 						return g; 
