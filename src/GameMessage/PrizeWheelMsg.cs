@@ -34,14 +34,15 @@ namespace GameMessage
         public Dictionary<int, int> PrizeWheelData = new Dictionary<int, int>();
         
         /// <summary>
-        /// Returns a pooled instance with no fields reset. PrizeWheelData may be null when the
-        /// instance was recycled after Dispose, so callers must assign a new dictionary before
-        /// adding to it.
+        /// Returns a pooled instance with no fields reset except PrizeWheelData, which is given a
+        /// new empty dictionary when the instance was recycled after Dispose.
         /// </summary>
         public static PrizeWheelDataResponse Create()
         {
             // Pooled instances keep whatever state they had when recycled.
             var msg = ReferencePool.Fetch<PrizeWheelDataResponse>(true);
+            if (msg.PrizeWheelData == null)
+                msg.PrizeWheelData = new Dictionary<int, int>();
             return msg;
         }
 
