@@ -22,6 +22,19 @@ namespace GameMessage.Tests
         }
 
         [Fact]
+        public void ReusedResponsesStartWithAnEmptyWheelAndNoOldResultCode()
+        {
+            var wheel = PrizeWheelDataResponse.Create();
+            wheel.Dispose();
+            PrizeWheelDataResponse.Create().PrizeWheelData.Add(0, 1);
+
+            var register = RegisterJianCaiBiSaiResponse.Create();
+            register.ResultCode = 5;
+            register.Dispose();
+            Assert.Equal(0, RegisterJianCaiBiSaiResponse.Create().ResultCode);
+        }
+
+        [Fact]
         public void XiaoMiLoginResponseGoesBackToThePool()
         {
             var message = XiaoMiLoginVerificationResponse.Create();
