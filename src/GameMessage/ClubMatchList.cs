@@ -49,7 +49,8 @@ namespace GameMessage
             // The instance comes from ReferencePool and may be a reused object, so ClubId is
             // assigned on every fetch.
             ClubMatchListResponse ntms = ReferencePool.Fetch<ClubMatchListResponse>(true);
-            // Only ClubId is set here. The caller fills MatchInfos.
+            // Only ResultCode and ClubId are set here. The caller fills MatchInfos.
+            ntms.ResultCode = 0;
             ntms.ClubId = clubId;
             return ntms;
         }
