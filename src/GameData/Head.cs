@@ -130,8 +130,7 @@ namespace GameData
         /// </summary>
         public static PackHead Create()
         {
-            var head = ReferencePool.Fetch<PackHead>();
-            return head;
+            return ReferencePool.Fetch<PackHead>();
         }
 
         public static PackHead Create(int packLx)

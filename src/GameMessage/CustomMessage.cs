@@ -179,8 +179,7 @@ namespace GameMessage
 
         public static RouterHeartResponse Create()
         {
-            var response = ReferencePool.Fetch<RouterHeartResponse>(true);
-            return response;
+            return ReferencePool.Fetch<RouterHeartResponse>(true);
         }
 
         /// <summary>
@@ -627,14 +626,13 @@ namespace GameMessage
             double b = radLng1 - radLng2;
             // Haversine formula on a sphere of Earth_Radius metres; the result is in metres, and
             // identical points give 0.
-            double result = (2 * Math.Asin(Math.Sqrt(Math.Pow(Math.Sin(a / 2), 2) + Math.Cos(radLat1) * Math.Cos(radLat2) * Math.Pow(Math.Sin(b / 2), 2))) * Earth_Radius);
-            return result;
+            return 2 * Math.Asin(Math.Sqrt(Math.Pow(Math.Sin(a / 2), 2) + Math.Cos(radLat1) * Math.Cos(radLat2) * Math.Pow(Math.Sin(b / 2), 2))) * Earth_Radius;
         }
 
         public static double Rad(double d)
         {
             // Degrees to radians, e.g. 180 gives PI.
-            return (double)d * Math.PI / 180d;
+            return d * Math.PI / 180d;
         }
     }
 }

@@ -62,9 +62,7 @@ namespace GameMessage
 		public static JianCaiDuiZhenInfosResponse Create()
 		{
 
-			JianCaiDuiZhenInfosResponse g = Server.Core.ReferencePool.Fetch<JianCaiDuiZhenInfosResponse>();
-
-			return g;
+			return Server.Core.ReferencePool.Fetch<JianCaiDuiZhenInfosResponse>();
 		}
 
 		public override void Dispose()

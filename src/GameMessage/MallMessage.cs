@@ -23,8 +23,7 @@ public class UserAddressListResponse : MessageData
     /// </summary>
     public static UserAddressListResponse Create()
     {
-        UserAddressListResponse response = ReferencePool.Fetch<UserAddressListResponse>(true);
-        return response;
+        return ReferencePool.Fetch<UserAddressListResponse>(true);
     }
 
     /// <summary>

@@ -211,8 +211,7 @@ namespace UnityGame
 		/// </summary>
 		public static XiaoMiLoginVerificationResponse Create()
 		{
-			var message = ReferencePool.Fetch<XiaoMiLoginVerificationResponse>(true);
-			return message;
+			return ReferencePool.Fetch<XiaoMiLoginVerificationResponse>(true);
 		}
 		public override void Dispose()
 		{

@@ -283,14 +283,12 @@ namespace GameMessage.DouDiZhuF
         /// </summary>
         public static OperateC2SPack Create(int operateType, int[] values, CardStyleInfo cardStyleInfo = null)
         {
-            OperateC2SPack pack = new OperateC2SPack()
+            return new OperateC2SPack()
             {
                 OperateType = operateType,
                 Value = values,
                 OpCardStyleInfo = cardStyleInfo,
             };
-
-            return pack;
         }
     }
 }
