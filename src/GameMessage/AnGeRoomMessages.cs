@@ -29,7 +29,7 @@ namespace GameMessage
 	/// <summary>
 	/// Request and response ids are paired as consecutive numbers, here 360055 and 360056.
 	/// </summary>
-	[Message(360055)]
+	[Message(MessageCode.JoinRoomRequest)]
 	[MessagePackObject(false)]
 	public class JoinRoomRequest : MessageData
 	{
@@ -37,7 +37,7 @@ namespace GameMessage
 	   public int RoomId = 0;
 	}
 
-	[Message(360056)]
+	[Message(MessageCode.JoinRoomResponse)]
 	[MessagePackObject(false)]
 	public class JoinRoomResponse : MessageData
 	{

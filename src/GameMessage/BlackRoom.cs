@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部小黑屋获取请求
     /// </summary>
-    [Message(70065)]
+    [Message(MessageCode.ClubBlackRoomGetRequest)]
     [MessagePackObject(false)]
     public class ClubBlackRoomGetRequest : MessageData
     {
@@ -17,7 +17,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部小黑屋获取响应
     /// </summary>
-    [Message(70066)]
+    [Message(MessageCode.ClubBlackRoomGetResponse)]
     [MessagePackObject(false)]
     public class ClubBlackRoomGetResponse : MessageData
     {

@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 黑名单组编辑请求
     /// </summary>
-    [Message(70057)]
+    [Message(MessageCode.ClubBanGroupEditorRequest)]
     [MessagePackObject(false)]
     public class ClubBanGroupEditorRequest : MessageData
     {
@@ -29,7 +29,7 @@ namespace GameMessage
     /// <summary>
     /// 黑名单组编辑响应
     /// </summary>
-    [Message(70058)]
+    [Message(MessageCode.ClubBanGroupEditorResponse)]
     [MessagePackObject(false)]
     public class ClubBanGroupEditorResponse : MessageData
     {
@@ -55,7 +55,7 @@ namespace GameMessage
     /// <summary>
     /// 黑名单组获取请求
     /// </summary>
-    [Message(70059)]
+    [Message(MessageCode.ClubBanGroupGetRequest)]
     [MessagePackObject(false)]
     public class ClubBanGroupGetRequest : MessageData
     {
@@ -68,7 +68,7 @@ namespace GameMessage
     /// <summary>
     /// 黑名单组获取响应
     /// </summary>
-    [Message(70060)]
+    [Message(MessageCode.ClubBanGroupGetResponse)]
     [MessagePackObject(false)]
     public class ClubBanGroupGetResponse : MessageData
     {

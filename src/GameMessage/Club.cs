@@ -7,14 +7,14 @@ namespace GameMessage
     /// The server copies GetDataTag back into AllClubBasicInfoResponse, so the client can match a
     /// reply to the request that asked for it.
     /// </summary>
-    [Message(70037)]
+    [Message(MessageCode.AllClubBasicInfoRequest)]
     [MessagePackObject(false)]
     public class AllClubBasicInfoRequest : MessageData
     {
         [Key(0)]
         public string GetDataTag;
     }
-    [Message(70038)]
+    [Message(MessageCode.AllClubBasicInfoResponse)]
     [MessagePackObject(false)]
     public class AllClubBasicInfoResponse : MessageData
     {
@@ -26,7 +26,7 @@ namespace GameMessage
         public string GetDataTag;
     }
 
-    [Message(70093)]
+    [Message(MessageCode.UpdateClubBasicInfoResponse)]
     [MessagePackObject(false)]
     public class UpdateClubBasicInfoResponse : MessageData
     {
@@ -80,14 +80,14 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部普通之请求信息
     /// </summary>
-    [Message(70094)]
+    [Message(MessageCode.GetClubNormalInfoRequest)]
     [MessagePackObject(false)]
     public class GetClubNormalInfoRequest : MessageData
     {
         [Key(0)]
         public int ClubId; //俱乐部ID
     }
-    [Message(70095)]
+    [Message(MessageCode.GetClubNormalInfoResponse)]
     [MessagePackObject(false)]
     public class GetClubNormalInfoResponse : MessageData
     {

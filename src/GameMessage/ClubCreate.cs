@@ -6,7 +6,7 @@ namespace GameMessage
     /// 俱乐部创建
     /// </summary>
     [MessagePackObject()]
-    [Message(70045)]
+    [Message(MessageCode.ClubCreateRequest)]
     public class ClubCreateRequest:MessageData
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace GameMessage
     /// 俱乐部响应
     /// </summary>
     [MessagePackObject()]
-    [Message(70046)]
+    [Message(MessageCode.ClubCreateResponse)]
     public class ClubCreateResponse:MessageData
     {
         /// <summary>

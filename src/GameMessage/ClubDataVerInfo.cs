@@ -6,7 +6,7 @@ namespace GameMessage
     /// 俱乐部数据版本号
     /// </summary>
     [MessagePackObject()]
-    [Message(70001)]
+    [Message(MessageCode.ClubDataVerRequest)]
     public class ClubDataVerRequest : MessageData
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace GameMessage
     /// 俱乐部数据版本号
     /// </summary>
     [MessagePackObject()]
-    [Message(70002)]
+    [Message(MessageCode.ClubDataVerResponse)]
     public class ClubDataVerResponse : MessageData
     {
         /// <summary>

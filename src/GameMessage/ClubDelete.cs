@@ -6,7 +6,7 @@ namespace GameMessage
     /// Request 70104 pairs with response 70105. ExportClubId travels next to the deleted ClubId.
     /// </summary>
     [MessagePackObject()]
-    [Message(70104)]
+    [Message(MessageCode.ClubDeleteRequest)]
     public class ClubDeleteRequest:MessageData
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace GameMessage
     /// Code reports the outcome of the delete for the echoed ClubId.
     /// </summary>
     [MessagePackObject()]
-    [Message(70105)]
+    [Message(MessageCode.ClubDeleteResponse)]
     public class ClubDeleteResponse:MessageData
     {
         /// <summary>

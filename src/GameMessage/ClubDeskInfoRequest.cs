@@ -7,7 +7,7 @@ namespace GameMessage
     /// DeskVer carries the room version the client already holds for this club, next to the ClubId.
     /// </summary>
     [MessagePackObject()]
-    [Message(70005)]
+    [Message(MessageCode.ClubDataAllDeskInfoRequest)]
     public class ClubDataAllDeskInfoRequest : MessageData
     {
         /// <summary>
@@ -27,7 +27,7 @@ namespace GameMessage
     /// null or empty when there are no rooms.
     /// </summary>
     [MessagePackObject()]
-    [Message(70006)]
+    [Message(MessageCode.ClubDataAllDeskInfoResponse)]
     public class ClubDataAllDeskInfoResponse : MessageData
     {
         /// <summary>
@@ -52,7 +52,7 @@ namespace GameMessage
     /// string. Values need converting between the two.
     /// </summary>
     [MessagePackObject()]
-    [Message(70100)]
+    [Message(MessageCode.KickOutPlayerOfDeskRequest)]
     public class KickOutPlayerOfDeskRequest : MessageData
     {
         /// <summary>
@@ -81,7 +81,7 @@ namespace GameMessage
     /// Only ClubId and UserId are echoed back; RoomNum and Weiyima are not.
     /// </summary>
     [MessagePackObject()]
-    [Message(70101)]
+    [Message(MessageCode.KickOutPlayerOfDeskResponse)]
     public class KickOutPlayerOfDeskResponse : MessageData
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace GameMessage
     /// 俱乐部解散房间
     /// </summary>
     [MessagePackObject()]
-    [Message(70061)]
+    [Message(MessageCode.ClubDisbandDeskRequest)]
     public class ClubDisbandDeskRequest : MessageData
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace GameMessage
     /// 俱乐部解散房间
     /// </summary>
     [MessagePackObject()]
-    [Message(70062)]
+    [Message(MessageCode.ClubDisbandDeskResponse)]
     public class ClubDisbandDeskResponse:MessageData
     {
         /// <summary>

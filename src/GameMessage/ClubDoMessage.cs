@@ -6,7 +6,7 @@ namespace GameMessage
     /// 处理消息
     /// </summary>
     [MessagePackObject()]
-    [Message(70029)]
+    [Message(MessageCode.ClubDoMessageRequest)]
     public class ClubDoMessageRequest : MessageData
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace GameMessage
     /// it handled.
     /// </summary>
     [MessagePackObject()]
-    [Message(70030)]
+    [Message(MessageCode.ClubDoMessageResponse)]
     public class ClubDoMessageResponse:MessageData
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace GameMessage
     /// 编辑俱乐部基础信息
     /// </summary>
     [MessagePackObject()]
-    [Message(70047)]
+    [Message(MessageCode.ClubEditorBasicInfoRequest)]
     public class ClubEditorBasicInfoRequest : MessageData
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace GameMessage
     /// 编辑俱乐部基础信息
     /// </summary>
     [MessagePackObject()]
-    [Message(70048)]
+    [Message(MessageCode.ClubEditorBasicInfoResponse)]
     public class ClubEditorBasicInfoResponse : MessageData
     {
         /// <summary>

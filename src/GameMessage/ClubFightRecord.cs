@@ -8,7 +8,7 @@ namespace GameMessage
     /// 俱乐部战绩
     /// </summary>
     [MessagePackObject()]
-    [Message(70041)]
+    [Message(MessageCode.ClubFightRecordRequest)]
     public class ClubFightRecordRequest : MessageData
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace GameMessage
     /// 俱乐部战绩
     /// </summary>
     [MessagePackObject()]
-    [Message(70042)]
+    [Message(MessageCode.ClubFightRecordResponse)]
     public class ClubFightRecordResponse : MessageData
     {
         /// <summary>
@@ -61,7 +61,7 @@ namespace GameMessage
     /// 俱乐部战绩统计请求
     /// </summary>
     [MessagePackObject()]
-    [Message(70043)]
+    [Message(MessageCode.ClubFightRecordStatisticsRequest)]
     public class ClubFightRecordStatisticsRequest : MessageData
     {
         /// <summary>
@@ -85,7 +85,7 @@ namespace GameMessage
     /// 俱乐部战绩统计返回
     /// </summary>
     [MessagePackObject()]
-    [Message(70044)]
+    [Message(MessageCode.ClubFightRecordStatisticsResponse)]
     public class ClubFightRecordStatisticsResponse : MessageData
     {
         /// <summary>
@@ -115,7 +115,7 @@ namespace GameMessage
     /// 俱乐部战绩详情请求
     /// </summary>
     [MessagePackObject()]
-    [Message(70102)]
+    [Message(MessageCode.ClubDoFightRecordRequest)]
     public class ClubDoFightRecordRequest : MessageData
     {
         /// <summary>
@@ -144,7 +144,7 @@ namespace GameMessage
     /// 俱乐部战绩详情返回
     /// </summary>
     [MessagePackObject()]
-    [Message(70103)]
+    [Message(MessageCode.ClubDoFightRecordResponse)]
     public class ClubDoFightRecordResponse : MessageData
     {
         /// <summary>

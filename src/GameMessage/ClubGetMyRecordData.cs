@@ -6,7 +6,7 @@ namespace GameMessage
     /// 请求玩家俱乐部比赛记录
     /// </summary>
     [MessagePackObject()]
-    [Message(70067)]
+    [Message(MessageCode.ClubGetMyRecordDataRequest)]
     public class ClubGetMyRecordDataRequest :MessageData
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace GameMessage
     /// 返回玩家俱乐部比赛记录
     /// </summary>
     [MessagePackObject()]
-    [Message(70068)]
+    [Message(MessageCode.ClubGetMyRecordDataResponse)]
     public class ClubGetMyRecordDataResponse : MessageData
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace GameMessage
     /// 加入俱乐部申请
     /// </summary>
     [MessagePackObject()]
-    [Message(70051)]
+    [Message(MessageCode.ClubJoinApplyRequest)]
     public class ClubJoinApplyRequest:MessageData
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace GameMessage
     /// 加入俱乐部响应
     /// </summary>
     [MessagePackObject()]
-    [Message(70052)]
+    [Message(MessageCode.ClubJoinApplyResponse)]
     public class ClubJoinApplyResponse:MessageData
     {
         /// <summary>

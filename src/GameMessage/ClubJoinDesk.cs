@@ -6,7 +6,7 @@ namespace GameMessage
     /// 加入俱乐部房间
     /// </summary>
     [MessagePackObject()]
-    [Message(70091)]
+    [Message(MessageCode.ClubJoinDeskRequest)]
     public class ClubJoinDeskRequest : MessageData
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace GameMessage
     /// LockGameSerId is returned with ResultCode and identifies the game the player is locked to.
     /// </summary>
     [MessagePackObject()]
-    [Message(70092)]
+    [Message(MessageCode.ClubJoinDeskResponse)]
     public class ClubJoinDeskResponse : MessageData
     {
         /// <summary>

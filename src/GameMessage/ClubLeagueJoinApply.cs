@@ -6,7 +6,7 @@ namespace GameMessage
     /// 加入联盟申请
     /// </summary>
     [MessagePackObject()]
-    [Message(70089)]
+    [Message(MessageCode.ClubLeagueJoinApplyRequest)]
     public class ClubLeagueJoinApplyRequest : MessageData
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace GameMessage
     /// club and league it applied for.
     /// </summary>
     [MessagePackObject()]
-    [Message(70090)]
+    [Message(MessageCode.ClubLeagueJoinApplyResponse)]
     public class ClubLeagueJoinApplyResponse : MessageData
     {
         /// <summary>

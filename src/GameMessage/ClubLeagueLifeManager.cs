@@ -7,7 +7,7 @@ namespace GameMessage
     /// 请求联盟生命值任务
     /// </summary>
     [MessagePackObject()]
-    [Message(70145)]
+    [Message(MessageCode.ClubLeagueGetLifeTasksRequest)]
     public class ClubLeagueGetLifeTasksRequest : MessageData
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace GameMessage
     /// 请求联盟生命值任务
     /// </summary>
     [MessagePackObject()]
-    [Message(70146)]
+    [Message(MessageCode.ClubLeagueGetLifeTasksResponse)]
     public class ClubLeagueGetLifeTasksResponse : MessageData
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace GameMessage
     /// 发布生命值任务
     /// </summary>
     [MessagePackObject()]
-    [Message(70147)]
+    [Message(MessageCode.ClubLeaguePublishLiveTaskRequest)]
     public class ClubLeaguePublishLiveTaskRequest : MessageData
     {
         /// <summary>
@@ -61,7 +61,7 @@ namespace GameMessage
     /// 发布生命值任务
     /// </summary>
     [MessagePackObject()]
-    [Message(70148)]
+    [Message(MessageCode.ClubLeaguePublishLiveTaskResponse)]
     public class ClubLeaguePublishLiveTaskResponse : MessageData
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace GameMessage
     /// 联盟权限
     /// </summary>
     [MessagePackObject()]
-    [Message(70009)]
+    [Message(MessageCode.ClubLeaguePowerRequest)]
     public class ClubLeaguePowerRequest : MessageData
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace GameMessage
     /// 联盟权限
     /// </summary>
     [MessagePackObject()]
-    [Message(70010)]
+    [Message(MessageCode.ClubLeaguePowerResponse)]
     public class ClubLeaguePowerResponse : MessageData
     {
         /// <summary>
@@ -45,7 +45,7 @@ namespace GameMessage
     /// 联盟解锁权限
     /// </summary>
     [MessagePackObject()]
-    [Message(70141)]
+    [Message(MessageCode.ClubLeagueUnlockPowerRequest)]
     public class ClubLeagueUnlockPowerRequest : MessageData
     {
         /// <summary>
@@ -59,7 +59,7 @@ namespace GameMessage
     /// 联盟权限
     /// </summary>
     [MessagePackObject()]
-    [Message(70142)]
+    [Message(MessageCode.ClubLeagueUnlockPowerResponse)]
     public class ClubLeagueUnlockPowerResponse : MessageData
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace GameMessage
     /// serializes them by their key numbers.
     /// </summary>
     [MessagePackObject()]
-    [Message(70149)]
+    [Message(MessageCode.ClubLeagueResetFinScoreRequest)]
     public class ClubLeagueResetFinScoreRequest : MessageData
     {
         /// <summary>
@@ -31,7 +31,7 @@ namespace GameMessage
     /// Response 70150 pairs with request 70149.
     /// </summary>
     [MessagePackObject()]
-    [Message(70150)]
+    [Message(MessageCode.ClubLeagueResetFinScoreResponse)]
     public class ClubLeagueResetFinScoreResponse: MessageData
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace GameMessage
     /// 编辑比赛设置
     /// </summary>
     [MessagePackObject()]
-    [Message(70143)]
+    [Message(MessageCode.ClubLeagueSetMatchSetRequest)]
     public class ClubLeagueSetMatchSetRequest : MessageData
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace GameMessage
     /// 编辑比赛设置
     /// </summary>
     [MessagePackObject()]
-    [Message(70144)]
+    [Message(MessageCode.ClubLeagueSetMatchSetResponse)]
     public class ClubLeagueSetMatchSetResponse : MessageData
     {
 

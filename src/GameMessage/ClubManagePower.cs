@@ -6,7 +6,7 @@ namespace GameMessage
     /// 授予管理权限
     /// </summary>
     [MessagePackObject()]
-    [Message(70019)]
+    [Message(MessageCode.ClubManagerPowerRequest)]
     public class ClubManagerPowerRequest : MessageData
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace GameMessage
     /// 管理员权限返回
     /// </summary>
     [MessagePackObject()]
-    [Message(70020)]
+    [Message(MessageCode.ClubManagerPowerResponse)]
     public class ClubManagePowerResponse : MessageData
     {
         /// <summary>
@@ -49,7 +49,7 @@ namespace GameMessage
     /// 授予管理员
     /// </summary>
     [MessagePackObject()]
-    [Message(70021)]
+    [Message(MessageCode.ClubManagerPersonRequest)]
     public class ClubManagerPersonRequest : MessageData
     {
         /// <summary>
@@ -73,7 +73,7 @@ namespace GameMessage
     /// 管理员权限返回
     /// </summary>
     [MessagePackObject()]
-    [Message(70022)]
+    [Message(MessageCode.ClubManagerPersonResponse)]
     public class ClubManagerPersonResponse : MessageData
     {
         /// <summary>

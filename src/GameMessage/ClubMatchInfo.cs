@@ -7,7 +7,7 @@ namespace GameMessage
     /// 比赛信息
     /// </summary>
     [MessagePackObject()]
-    [Message(70039)]
+    [Message(MessageCode.ClubMatchInfoRequest)]
     public class ClubMatchInfoRequest : MessageData
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace GameMessage
     /// 比赛信息响应
     /// </summary>
     [MessagePackObject()]
-    [Message(70040)]
+    [Message(MessageCode.ClubMatchInfoResponse)]
     public class ClubMatchInfoResponse : MessageData
     {
         /// <summary>

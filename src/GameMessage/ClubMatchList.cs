@@ -8,7 +8,7 @@ namespace GameMessage
     /// 比赛列表信息
     /// </summary>
     [MessagePackObject()]
-    [Message(70153)]
+    [Message(MessageCode.ClubMatchListRequest)]
     public class ClubMatchListRequest : MessageData
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace GameMessage
     /// 比赛列表响应
     /// </summary>
     [MessagePackObject()]
-    [Message(70154)]
+    [Message(MessageCode.ClubMatchListResponse)]
     public class ClubMatchListResponse : MessageData
     {
         /// <summary>

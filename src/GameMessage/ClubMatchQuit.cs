@@ -7,7 +7,7 @@ namespace GameMessage
     /// 比赛退出
     /// </summary>
     [MessagePackObject()]
-    [Message(70159)]
+    [Message(MessageCode.ClubMatchQuitRequest)]
     public class ClubMatchQuitRequest : MessageData
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace GameMessage
     /// 比赛退出响应
     /// </summary>
     [MessagePackObject()]
-    [Message(70160)]
+    [Message(MessageCode.ClubMatchQuitResponse)]
     public class ClubMatchQuitResponse : MessageData
     {
         /// <summary>
@@ -40,7 +40,7 @@ namespace GameMessage
     /// 比赛退出请求处理
     /// </summary>
     [MessagePackObject()]
-    [Message(70027)]
+    [Message(MessageCode.ClubMatchQuitDealRequest)]
     public class ClubMatchQuitDealRequest : MessageData
     {
         /// <summary>
@@ -71,7 +71,7 @@ namespace GameMessage
     /// 比赛退出处理响应
     /// </summary>
     [MessagePackObject()]
-    [Message(70028)]
+    [Message(MessageCode.ClubMatchQuitDealResponse)]
     public class ClubMatchQuitDealResponse : MessageData
     {/// <summary>
      /// 俱乐部Id

@@ -6,7 +6,7 @@ namespace GameMessage
     /// 比赛设置
     /// </summary>
     [MessagePackObject()]
-    [Message(70015)]
+    [Message(MessageCode.ClubMatchSettingRequest)]
     public class ClubMatchSettingRequest : MessageData
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace GameMessage
     /// 比赛设置
     /// </summary>
     [MessagePackObject()]
-    [Message(70016)]
+    [Message(MessageCode.ClubMatchSettingResponse)]
     public class ClubMatchSettingResponse : MessageData
     {
         /// <summary>

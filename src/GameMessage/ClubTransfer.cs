@@ -6,7 +6,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部房卡转入请求
     /// </summary>
-    [Message(70049)]
+    [Message(MessageCode.ClubCardTransferInRequest)]
     [MessagePackObject(false)]
     public class ClubCardTransferInRequest : MessageData
     {
@@ -23,7 +23,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部房卡转入响应
     /// </summary>
-    [Message(70050)]
+    [Message(MessageCode.ClubCardTransferInResponse)]
     [MessagePackObject(false)]
     public class ClubCardTransferInResponse : MessageData
     {
@@ -37,7 +37,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部房卡转入记录请求
     /// </summary>
-    [Message(70063)]
+    [Message(MessageCode.ClubCardTransferRecordRequest)]
     [MessagePackObject(false)]
     public class ClubCardTransferRecordRequest : MessageData
     {
@@ -50,7 +50,7 @@ namespace GameMessage
     /// <summary>
     /// 俱乐部房卡转入记录响应
     /// </summary>
-    [Message(70064)]
+    [Message(MessageCode.ClubCardTransferRecordResponse)]
     [MessagePackObject(false)]
     public class ClubCardTransferRecordResponse : MessageData
     {

@@ -6,7 +6,7 @@ namespace GameMessage;
 /// <summary>
 /// 【360505】获取满足条件的金币场战绩列表
 /// </summary>
-[Message(360505)]
+[Message(MessageCode.GetCoinRecordListRequest)]
 [MessagePackObject(false)]
 public class GetCoinRecordListRequest : MessageData
 {
@@ -14,7 +14,7 @@ public class GetCoinRecordListRequest : MessageData
     public int Day;
 }
 
-[Message(360506)]
+[Message(MessageCode.GetCoinRecordListResponse)]
 [MessagePackObject(false)]
 public class GetCoinRecordListResponse : MessageData
 {

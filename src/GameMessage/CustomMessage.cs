@@ -8,7 +8,7 @@ namespace GameMessage
    /// <summary>
    /// 道具数据更改消息
    /// </summary>
-    [Message(6)]
+    [Message(MessageCode.ActivityPropDataChange)]
     [MessagePackObject(false)]
     public class ActivityPropDataChangeMessage : MessageData
     {
@@ -35,7 +35,7 @@ namespace GameMessage
     /// <summary>
     /// 服务器连接验证码回应
     /// </summary>
-	[Message(13)]
+	[Message(MessageCode.ConnectAuthCode)]
     [MessagePackObject(false)]
     public class ConnectAuthCode : MessageData
     {
@@ -68,7 +68,7 @@ namespace GameMessage
     /// <summary>
     /// 服务器连接确认
     /// </summary>
-	[Message(7)]
+	[Message(MessageCode.ConnectSYN)]
     [MessagePackObject(false)]
     public class ConnectSyn : MessageData
     {
@@ -82,7 +82,7 @@ namespace GameMessage
     /// <summary>
     /// 服务器确认连接回应
     /// </summary>
-	[Message(8)]
+	[Message(MessageCode.ConnectACK)]
     [MessagePackObject(false)]
     public class ConnectAck : MessageData
     {
@@ -111,7 +111,7 @@ namespace GameMessage
     /// <summary>
     /// Carries no fields; the message type alone signals the close.
     /// </summary>
-    [Message(9)]
+    [Message(MessageCode.ConnectFin)]
     [MessagePackObject(false)]
     public class ConnectFin : MessageData
     {
@@ -120,7 +120,7 @@ namespace GameMessage
 
 
 	
-    [Message(16)]
+    [Message(MessageCode.ServerFin)]
     [MessagePackObject(false)]
     public class ServerFin : MessageData
     {
@@ -150,7 +150,7 @@ namespace GameMessage
     }
 
 
-    [Message(11)]
+    [Message(MessageCode.RouterHeartRequest)]
     [MessagePackObject(false)]
     public class RouterHeartRequest : MessageData
     {
@@ -162,7 +162,7 @@ namespace GameMessage
     }
 
 
-    [Message(12)]
+    [Message(MessageCode.RouterHeartResponse)]
     [MessagePackObject(false)]
     public class RouterHeartResponse : MessageData
     {

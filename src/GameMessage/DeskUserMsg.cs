@@ -8,7 +8,7 @@ namespace GameMessage
     /// <summary>
     /// Head and Data are opaque byte arrays whose layout is not defined in this class.
     /// </summary>
-    [Message(10001)]
+    [Message(MessageCode.ClientPackRequest)]
     [MessagePackObject(false)]
     public class ClientPackRequest : MessageData
     {
@@ -18,7 +18,7 @@ namespace GameMessage
         public byte[] Data;
     }
 
-    [Message(10002)]
+    [Message(MessageCode.ClientPackResponse)]
     [MessagePackObject(false)]
     public class ClientPackResponse : MessageData
     {
@@ -302,7 +302,7 @@ namespace GameMessage
     /// <summary>
     /// Id and Data are passed along as given; nothing here fixes their format.
     /// </summary>
-    [Message(14)]
+    [Message(MessageCode.GamePackTestRequest)]
     [MessagePackObject(false)]
     public class GamePackTestRequest : MessageData
     {
@@ -313,7 +313,7 @@ namespace GameMessage
         public byte[] Data;
     }
 
-    [Message(15)]
+    [Message(MessageCode.GamePackTestResponse)]
     [MessagePackObject(false)]
     public class GamePackTestResponse : MessageData
     {

@@ -48,7 +48,7 @@ namespace GameMessage
     /// <summary>
     /// Paging request; PageIndex and PageSize default to zero when the client leaves them unset.
     /// </summary>
-    [Message(360501)]
+    [Message(MessageCode.GetFriendRoomRecordListRequest)]
     [MessagePackObject(false)]
     public class GetFriendRoomRecordListRequest : MessageData
     {
@@ -58,7 +58,7 @@ namespace GameMessage
         public int PageSize = 0;
     }
 
-    [Message(360502)]
+    [Message(MessageCode.GetFriendRoomRecordListResponse)]
     [MessagePackObject(false)]
     public class GetFriendRoomRecordListResponse : MessageData
     {
@@ -70,7 +70,7 @@ namespace GameMessage
         public List<WarFriendItemData> Datas = null;
     }
 
-    [Message(360503)]
+    [Message(MessageCode.GetFriendRoomFightDataRequest)]
     [MessagePackObject(false)]
     public class GetFriendRoomFightDataRequest : MessageData
     {
@@ -87,7 +87,7 @@ namespace GameMessage
         public DateTime Time;
     }
 
-    [Message(360504)]
+    [Message(MessageCode.GetFriendRoomFightDataResponse)]
     [MessagePackObject(false)]
     public class GetFriendRoomFightDataResponse : MessageData
     {

@@ -4,7 +4,7 @@ using MessagePack;
 namespace GameMessage
 {
     //获取排行榜
-    [Message(360065)]
+    [Message(MessageCode.GetGameRankingRequest)]
     [MessagePackObject(false)]
     public class GetGameRankingRequest : MessageData
     {
@@ -24,7 +24,7 @@ namespace GameMessage
         public int Type;
     }
 
-    [Message(360066)]
+    [Message(MessageCode.GetGameRankingResponse)]
     [MessagePackObject(false)]
     public class GetGameRankingResponse : MessageData
     {

@@ -3,7 +3,7 @@ using Server.Core;
 using System.Collections.Generic;
 namespace GameMessage
 {
-    [Message(360517)]
+    [Message(MessageCode.GetScoreRewardListRequest)]
     [MessagePackObject(false)]
     public class GetScoreRewardListRequest : MessageData
     {
@@ -11,7 +11,7 @@ namespace GameMessage
         public int GameId;
     }
 
-    [Message(360518)]
+    [Message(MessageCode.GetScoreRewardListResponse)]
     [MessagePackObject(false)]
     public class GetScoreRewardListResponse : MessageData
     {
@@ -36,7 +36,7 @@ namespace GameMessage
         public int RewardIndex; // 1或2 奖励的索引
     }
 
-    [Message(360519)]
+    [Message(MessageCode.ReceiveScoreRewardRequest)]
     [MessagePackObject(false)]
     public class ReceiveScoreRewardRequest : MessageData
     {
@@ -56,7 +56,7 @@ namespace GameMessage
     /// <summary>
     /// Empty body: the reply carries no fields of its own.
     /// </summary>
-    [Message(360520)]
+    [Message(MessageCode.ReceiveScoreRewardResponse)]
     [MessagePackObject(false)]
     public class ReceiveScoreRewardResponse : MessageData
     {

@@ -8,7 +8,7 @@ namespace GameMessage
     /// The number in the Message attribute identifies this type on the wire, so it must stay unique
     /// and must match on client and server.
     /// </summary>
-    [Message(70157)]
+    [Message(MessageCode.ClubMatchAwardDetailLogRequest)]
     [MessagePackObject()]
     public class ClubMatchAwardDetailLogRequest : MessageData
     {
@@ -29,7 +29,7 @@ namespace GameMessage
     /// This is the reply to the request above, and its message number is the one after the
     /// request's. Dict is keyed by play type, with one award log for each play type.
     /// </summary>
-    [Message(70158)]
+    [Message(MessageCode.ClubMatchAwardDetailLogResponse)]
     [MessagePackObject()]
     public class ClubMatchAwardDetailLogResponse : MessageData
     {
@@ -88,7 +88,7 @@ namespace GameMessage
     /// reusing a key breaks any peer built against the old layout, so new fields must get new
     /// indexes.
     /// </summary>
-    [Message(70033)]
+    [Message(MessageCode.LeagueClubsInfoRequest)]
     [MessagePackObject()]
     public class LeagueClubsInfoRequest : MessageData
     {
@@ -108,7 +108,7 @@ namespace GameMessage
     /// If ErrMessage is set, Datas may be missing, so callers should check it before reading the
     /// list.
     /// </summary>
-    [Message(70034)]
+    [Message(MessageCode.LeagueClubsInfoResponse)]
     [MessagePackObject()]
     public class LeagueClubsInfoResponse : MessageData
     {

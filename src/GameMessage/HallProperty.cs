@@ -6,7 +6,7 @@ using Server.Core;
 namespace GameMessage
 {
     //获取用户道具
-    [Message(360005)]
+    [Message(MessageCode.PropDataRequest)]
     [MessagePackObject(false)]
     [System.Obsolete("PropDataRequest is deprecated, use new PropDataRequest2 instead")]
     public class PropDataRequest : MessageData
@@ -16,13 +16,13 @@ namespace GameMessage
     /// The V2 pair returns every prop as an id-to-count map, so a new prop needs no new field,
     /// unlike the fixed fields of PropDataResponse.
     /// </summary>
-    [Message(360116)]
+    [Message(MessageCode.PropDataRequestV2)]
     [MessagePackObject(false)]
     public class PropDataRequestV2 : MessageData
     {
     }
     //获取用户道具
-    [Message(360006)]
+    [Message(MessageCode.PropDataResponse)]
     [MessagePackObject(false)]
     [System.Obsolete("PropDataResponse is deprecated, use new PropDataResponse2 instead")]
     public class PropDataResponse : MessageData
@@ -41,7 +41,7 @@ namespace GameMessage
         public int ClubSuperToken;
     }
 
-    [Message(360117)]
+    [Message(MessageCode.PropDataResponseV2)]
     [MessagePackObject(false)]
     public class PropDataResponseV2 : MessageData
     {
@@ -72,13 +72,13 @@ namespace GameMessage
 
     //财神爷祝福
     //增加的是红包卷
-    [Message(360039)]
+    [Message(MessageCode.HongBaoJuanRequest)]
     [MessagePackObject(false)]
     public class HongBaoJuanRequest : MessageData
     {
     }
 
-    [Message(360040)]
+    [Message(MessageCode.HongBaoJuanResponse)]
     [MessagePackObject(false)]
     public class HongBaoJuanResponse : MessageData
     {
@@ -91,7 +91,7 @@ namespace GameMessage
     //钻石兑换房卡
     //增加的是钻石和房卡
 
-    [Message(360103)]
+    [Message(MessageCode.PropDataGiveResponse)]
     [MessagePackObject(false)]
     public class PropDataGiveResponse : MessageData
     {
@@ -100,7 +100,7 @@ namespace GameMessage
 
     }
 
-    [Message(360071)]
+    [Message(MessageCode.DiamondExChangeFangKaRequest)]
     [MessagePackObject(false)]
     public class DiamondExChangeFangKaRequest : MessageData
     {
@@ -109,7 +109,7 @@ namespace GameMessage
 
     }
 
-    [Message(360072)]
+    [Message(MessageCode.DiamondExChangeFangKaResponse)]
     [MessagePackObject(false)]
     public class DiamondExChangeFangKaResponse : MessageData
     {
@@ -127,7 +127,7 @@ namespace GameMessage
     /// PropNum is a signed int; zero or negative amounts must be rejected by whoever handles the
     /// request.
     /// </summary>
-    [Message(360102)]
+    [Message(MessageCode.PropDataGiveRequest)]
     [MessagePackObject(false)]
     public class PropDataGiveRequest : MessageData
     {

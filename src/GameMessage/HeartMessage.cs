@@ -6,7 +6,7 @@ namespace GameMessage
 	/// Heartbeat uses the base id 360000; HeartId is a long so it can carry a counter or timestamp
 	/// without overflow.
 	/// </summary>
-	[Message(360000)]
+	[Message(MessageCode.GameCenterHeart)]
 	[MessagePackObject(false)]
 	public class HeartMessage : MessageData
 	{

@@ -1,7 +1,7 @@
 using MessagePack;
 namespace GameMessage
 {
-    [Message(360089)]
+    [Message(MessageCode.HuaWeiPayRequest)]
     [MessagePackObject(false)]
     public class HuaWeiPayRequest : MessageData
     {
@@ -19,7 +19,7 @@ namespace GameMessage
     /// The response echoes the four request fields so the client can match it to its purchase, and
     /// adds State, Type and Value.
     /// </summary>
-    [Message(360090)]
+    [Message(MessageCode.HuaWeiPayResponse)]
     [MessagePackObject(false)]
     public class HuaWeiPayReponse : MessageData
     {

@@ -2,7 +2,7 @@ using MessagePack;
 using Server.Core;
 namespace GameMessage
 {
-	[Message(360600)]
+	[Message(MessageCode.JianCaiRaceCompetitionRequest)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionRequest : MessageData
 	{
@@ -12,7 +12,7 @@ namespace GameMessage
 
 	}
 	
-	[Message(360601)]
+	[Message(MessageCode.JianCaiRaceCompetitionResponse)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionResponse : MessageData
 	{
@@ -61,7 +61,7 @@ namespace GameMessage
 
 	}
 	
-	[Message(360602)]
+	[Message(MessageCode.JianCaiRaceCompetitionInfoRequest)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionInfoRequest : MessageData
 	{
@@ -70,7 +70,7 @@ namespace GameMessage
 
 	}
 	
-	[Message(360603)]
+	[Message(MessageCode.JianCaiRaceCompetitionInfoResponse)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionInfoResponse : MessageData
 	{
@@ -124,7 +124,7 @@ namespace GameMessage
 
 	}
 
-	[Message(360608)]
+	[Message(MessageCode.JianCaiRaceCompetitionInfoByRaceIdRequest)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionInfoByRaceIdRequest : MessageData
 	{
@@ -134,7 +134,7 @@ namespace GameMessage
 
 	}
 	
-	[Message(360609)]
+	[Message(MessageCode.JianCaiRaceCompetitionInfoByRaceIdResponse)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionInfoByRaceIdResponse : MessageData
 	{
@@ -179,14 +179,14 @@ namespace GameMessage
 
 	}
 
-	[Message(360604)]
+	[Message(MessageCode.JianCaiRaceCompetitionInfoByPhoneRequest)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionInfoByPhoneRequest : MessageData
 	{
 		[Key(0)] public string PhoneNumber = null;
 	}
 	
-	[Message(360605)]
+	[Message(MessageCode.JianCaiRaceCompetitionInfoByPhoneResponse)]
 	[MessagePackObject(false)]
 	public class JianCaiRaceCompetitionInfoByPhoneResponse : MessageData
 	{
@@ -218,14 +218,14 @@ namespace GameMessage
 
 	}
 	
-	[Message(360606)]
+	[Message(MessageCode.RegisterJianCaiBiSaiRequest)]
 	[MessagePackObject(false)]
 	public class RegisterJianCaiBiSaiRequest : MessageData
 	{
 
 	}
 	
-	[Message(360607)]
+	[Message(MessageCode.RegisterJianCaiBiSaiResponse)]
 	[MessagePackObject(false)]
 	public class RegisterJianCaiBiSaiResponse : MessageData
 	{
@@ -257,14 +257,14 @@ namespace GameMessage
 
 	}
 	
-	[Message(360610)]
+	[Message(MessageCode.JianCaiGetTeammateApplyRequest)]
 	[MessagePackObject(false)]
 	public class JianCaiGetTeammateApplyRequest : MessageData
 	{
 		[Key(0)] public int FriendRaceId = 0;
 	}
 	
-	[Message(360611)]
+	[Message(MessageCode.JianCaiGetTeammateApplyResponse)]
 	[MessagePackObject(false)]
 	public class JianCaiGetTeammateApplyResponse : MessageData
 	{
@@ -301,14 +301,14 @@ namespace GameMessage
 
 	}
 	
-	[Message(360612)]
+	[Message(MessageCode.UnbindTeammateRequest)]
 	[MessagePackObject(false)]
 	public class UnbindTeammateRequest : MessageData
 	{
 
 	}
 	
-	[Message(360613)]
+	[Message(MessageCode.UnbindTeammateResponse)]
 	[MessagePackObject(false)]
 	public class UnbindTeammateResponse : MessageData
 	{

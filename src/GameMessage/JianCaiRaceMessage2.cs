@@ -4,13 +4,13 @@ using Server.Core;
 namespace GameMessage
 {
 	[MessagePackObject(false)]
-	[Message(360614)]
+	[Message(MessageCode.JianCaiRoundInfosRequest)]
 	public class JianCaiRoundInfosRequest : MessageData
 	{
 	}
 
 	[MessagePackObject(false)]
-	[Message(360615)]
+	[Message(MessageCode.JianCaiRoundInfosResponse)]
 	public class JianCaiRoundInfosResponse : MessageData
 	{
 		[Key(0)] public JianCaiRoundInfo[] RoundInfos = null;
@@ -21,7 +21,7 @@ namespace GameMessage
 	/// These ids, 36016 to 36021, are five digits, unlike the six-digit 3606xx ids used elsewhere
 	/// in this tournament.
 	/// </summary>
-	[Message(36016)]
+	[Message(MessageCode.JianCaiRoundChouQianRequest)]
 	[MessagePackObject(false)]
 	public class JianCaiRoundChouQianRequest : MessageData
 	{
@@ -31,14 +31,14 @@ namespace GameMessage
 	}
 	
 	[MessagePackObject(false)]
-	[Message(36017)]
+	[Message(MessageCode.JianCaiRoundChouQianResponse)]
 	public class JianCaiRoundChouQianResponse : MessageData
 	{
 
 	}
 
 	[MessagePackObject(false)]
-	[Message(36018)]
+	[Message(MessageCode.JianCaiDuiZhenInfosRequest)]
 	public class JianCaiDuiZhenInfosRequest : MessageData
 	{
 		[Key(0)] public int RoundNumber = 0;
@@ -46,7 +46,7 @@ namespace GameMessage
 	}
 	
 	[MessagePackObject(false)]
-	[Message(36019)]
+	[Message(MessageCode.JianCaiDuiZhenInfosResponse)]
 	public class JianCaiDuiZhenInfosResponse : MessageData
 	{
 		[Key(0)] public JianCaiRoundInfo RoundInfo = null;
@@ -83,7 +83,7 @@ namespace GameMessage
 		}
 	}
 
-	[Message(36020)]
+	[Message(MessageCode.JianCaiBiSaiScoreImportRequest)]
 	[MessagePackObject(false)]
 	public class JianCaiBiSaiScoreImportRequest : MessageData
 	{
@@ -95,7 +95,7 @@ namespace GameMessage
 		public TeamScoreInfo[] TeamInfos = null;
 	}
 	
-	[Message(36021)]
+	[Message(MessageCode.JianCaiBiSaiScoreImportResponse)]
 	[MessagePackObject(false)]
 	public class JianCaiBiSaiScoreImportResponse : MessageData
 	{

@@ -2,7 +2,7 @@ using System;
 using MessagePack;
 namespace GameMessage
 {
-	[Message(360001)]
+	[Message(MessageCode.LoginRequest)]
 	[MessagePackObject(false)]
 	public class LoginRequest : MessageData
 	{
@@ -48,7 +48,7 @@ namespace GameMessage
 		public string Phone = null;
 		public string Token = null;
 	}
-	[Message(360002)]
+	[Message(MessageCode.LoginResponse)]
 	[MessagePackObject(false)]
 	public class LoginResponse : MessageData
 	{
@@ -84,7 +84,7 @@ namespace GameMessage
 	/// <summary>
     /// 使用userid直接登陆
     /// </summary>
-    [Message(360083)]
+    [Message(MessageCode.UserIdLoginRequest)]
     [MessagePack.MessagePackObject(false)]
     public class UserIdLoginRequest : MessageData
     {
@@ -120,13 +120,13 @@ namespace GameMessage
         public long lastDoleTime = 0;
     }
 
-    [Message(36106)]
+    [Message(MessageCode.LoginVerificationRequest)]
     [MessagePackObject(false)]
     public class LoginVerificationRequest : MessageData
     {
     }
 
-    [Message(36107)]
+    [Message(MessageCode.LoginVerificationResponse)]
     [MessagePackObject(false)]
     public class LoginVerificationResponse : MessageData
     {
@@ -134,7 +134,7 @@ namespace GameMessage
         public string VerificationCode;
     }
 
-    [Message(36108)]
+    [Message(MessageCode.LoginWxCodeRequest)]
     [MessagePackObject(false)]
     public class LoginWxCodeRequest : MessageData
     {
@@ -142,7 +142,7 @@ namespace GameMessage
         public string Code;
     }
 
-    [Message(36109)]
+    [Message(MessageCode.LoginWxCodeResponse)]
     [MessagePackObject(false)]
     public class LoginWxCodeResponse : MessageData
     {
@@ -175,7 +175,7 @@ namespace GameMessage
         public string Unionid;
     }
 
-	[Message(36112)]
+	[Message(MessageCode.AutoLoginRequest)]
     [MessagePackObject(false)]
     public class AutoLoginRequest : MessageData
     {
@@ -191,20 +191,20 @@ namespace GameMessage
         public string StoreType;
 	}
 
-	[Message(36113)]
+	[Message(MessageCode.AutoLoginResponse)]
     [MessagePackObject(false)]
     public class AutoLoginResponse : MessageData
     {
 		[Key(0)]
 		public int ResultCode = 0;
 	}
-	[Message(360027)]
+	[Message(MessageCode.LogOutRequest)]
 	[MessagePackObject(false)]
 	public class LogOutRequest : MessageData
 	{
 	}
 
-	[Message(360028)]
+	[Message(MessageCode.LogOutResponse)]
 	[MessagePackObject(false)]
 	public class LogOutResponse : MessageData
 	{
@@ -216,7 +216,7 @@ namespace GameMessage
 
 	}
 	//最些语音交换商城处理协议废弃
-	[Message(360029)]
+	[Message(MessageCode.CommodityRequest)]
 	[MessagePackObject(false)]
 	[Obsolete("版本50以上过时")]
 	public class CommodityRequest : MessageData
@@ -226,7 +226,7 @@ namespace GameMessage
 		[Key(2)] public int StoreType;
 	}
 
-	[Message(360030)]
+	[Message(MessageCode.CommodityResponse)]
 	[MessagePackObject(false)]
 	[Obsolete("版本50以上过时")]
 	public class CommodityResponse : MessageData

@@ -20,7 +20,7 @@ namespace GameMessage
 
     ///////////////////////////////////道具消息通用/////////////////////////////////////////////////
     //请求道具数据
-    [Message(4)]
+    [Message(MessageCode.ActivityPropDataGetRequest)]
     [MessagePackObject(false)]
     public class ActivityPropDataGetRequest : MessageData
     {
@@ -30,7 +30,7 @@ namespace GameMessage
         [Key(0)]
         public int PropType;
     }
-    [Message(5)]
+    [Message(MessageCode.ActivityPropDataGetResponse)]
     [MessagePackObject(false)]
     public class ActivityPropDataGetResponse : MessageData
     {

@@ -4,13 +4,13 @@ using System.Collections.Generic;
 
 namespace GameMessage;
 
-[Message(360093)]
+[Message(MessageCode.PromoterInfoRequest)]
 [MessagePackObject(false)]
 public class PromoterInfoRequest : MessageData
 {
 
 }
-[Message(360094)]
+[Message(MessageCode.PromoterInfoResponse)]
 [MessagePackObject(false)]
 public class PromoterInfoResponse : MessageData
 {
@@ -29,7 +29,7 @@ public class PromoterInfoResponse : MessageData
     /// <summary>
     /// 推广注册请求
     /// </summary>
-    [Message(360095)]
+    [Message(MessageCode.PromoterRegistrationRequest)]
 [MessagePackObject(false)]
 public class PromoterRegistrationRequest : MessageData
 {
@@ -43,7 +43,7 @@ public class PromoterRegistrationRequest : MessageData
     //【20301】推广注册记录
 }
 
-[Message(360096)]
+[Message(MessageCode.PromoterRegistrationResponse)]
 [MessagePackObject(false)]
 public class PromoterRegistrationResponse : MessageData
 {
@@ -64,7 +64,7 @@ public class PromoterRegistrationInfo
     public string UserName { get; set; }
 }
 
-[Message(360097)]
+[Message(MessageCode.PromoterCostRequest)]
 [MessagePackObject(false)]
 public class PromoterCostRequest : MessageData
 {
@@ -75,7 +75,7 @@ public class PromoterCostRequest : MessageData
     //【20303】推广返利记录
 }
 
-[Message(360098)]
+[Message(MessageCode.PromoterCostResponse)]
 [MessagePackObject(false)]
 public class PromoterCostResponse : MessageData
 {

@@ -7,7 +7,7 @@ using Server.Core;
 namespace GameMessage;
 
 //获取自己的信息
-[Message(360547)]
+[Message(MessageCode.PropLogRequest)]
 [MessagePackObject(false)]
 public class PropLogRequest : MessageData
 {
@@ -25,7 +25,7 @@ public class PropLogRequest : MessageData
 }
 
 //获取自己的信息
-[Message(360548)]
+[Message(MessageCode.PropLogResponse)]
 [MessagePackObject(false)]
 public class PropLogResponse : MessageData
 {

@@ -3,7 +3,7 @@ using MessagePack;
 namespace GameMessage
 {
     //实名提交认证
-    [Message(360025)]
+    [Message(MessageCode.RealNameAuthRequest)]
     [MessagePackObject(false)]
     public class RealNameAuthRequest : MessageData
     {
@@ -19,7 +19,7 @@ namespace GameMessage
         public string Phone;
     }
     //实名提交认证响应
-    [Message(360026)]
+    [Message(MessageCode.RealNameAuthResponse)]
     [MessagePackObject(false)]
     public class RealNameAuthResponse : MessageData
     {
@@ -27,14 +27,14 @@ namespace GameMessage
         public int ResultCode;
     }
     //实名认证信息
-    [Message(360079)]
+    [Message(MessageCode.RealNameInfoRequest)]
     [MessagePackObject(false)]
     public class RealNameInfoRequest : MessageData
     {
        
     }
     //实名认证信息响应
-    [Message(360080)]
+    [Message(MessageCode.RealNameInfoResponse)]
     [MessagePackObject(false)]
     public class RealNameInfoResponse : MessageData
     {

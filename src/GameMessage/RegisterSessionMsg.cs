@@ -3,7 +3,7 @@ namespace GameMessage
     /// <summary>
     /// 注册会话
     /// </summary>
-    [Message(1)]
+    [Message(MessageCode.RegisterSessionRequest)]
     [MessagePack.MessagePackObject]
     public class RegisterSessionRequest : MessageData
     {
@@ -34,7 +34,7 @@ namespace GameMessage
     /// Reply to RegisterSessionRequest. SeqId carries the request's SeqId so the sender can match
     /// the reply.
     /// </summary>
-    [Message(2)]
+    [Message(MessageCode.RegisterSessionResponse)]
     [MessagePack.MessagePackObject]
     public class RegisterSessionResponse : MessageData
     {
@@ -53,7 +53,7 @@ namespace GameMessage
     /// <summary>
     /// 会话到期时间更新
     /// </summary>
-    [Message(3)]
+    [Message(MessageCode.UpdateSessionExpireTime)]
     [MessagePack.MessagePackObject]
     public class SessionUpdateExpireTime : MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// 【360110】获取账号信息请求
 /// </summary>
-[Message(360110)]
+[Message(MessageCode.GetAccountInfoRequest)]
 [MessagePackObject(false)]
 public class GetAccountInfoRequest : MessageData
 {
@@ -18,7 +18,7 @@ public class GetAccountInfoRequest : MessageData
 /// <summary>
 /// 【360111】获取账号信息响应
 /// </summary>
-[Message(360111)]
+[Message(MessageCode.GetAccountInfoResponse)]
 [MessagePackObject(false)]
 public class GetAccountInfoResponse : MessageData
 {
@@ -41,7 +41,7 @@ public class GetAccountInfoResponse : MessageData
 /// <summary>
 /// 【360112】重置密码请求
 /// </summary>
-[Message(360112)]
+[Message(MessageCode.ResetPasswordRequest)]
 [MessagePackObject(false)]
 public class ResetPasswordRequest : MessageData
 {
@@ -56,7 +56,7 @@ public class ResetPasswordRequest : MessageData
 /// <summary>
 /// 【360113】重置密码响应
 /// </summary>
-[Message(360113)]
+[Message(MessageCode.ResetPasswordResponse)]
 [MessagePackObject(false)]
 public class ResetPasswordResponse : MessageData
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Server.Core;
 namespace GameMessage
 {
-	[Message(360507)]
+	[Message(MessageCode.GetGameGoldRecordLogRequest)]
 	[MessagePackObject(false)]
 	public class GetGameGoldRecordLogRequest : MessageData
 	{
@@ -19,7 +19,7 @@ namespace GameMessage
 	   [Key(3)]
 	   public int PageSize = 0;
 	}
-	[Message(360508)]
+	[Message(MessageCode.GetGameGoldRecordLogResponse)]
 	[MessagePackObject(false)]
 	public class GetGameGoldRecordLogResponse : MessageData
 	{

@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// 【360045】保险柜操作请求
 /// </summary>
-[Message(360045)]
+[Message(MessageCode.SafeBoxOperationRequest)]
 [MessagePackObject(false)]
 public class SafeBoxOperationRequest : MessageData
 {
@@ -22,7 +22,7 @@ public class SafeBoxOperationRequest : MessageData
 /// <summary>
 /// 【360046】保险柜操作响应
 /// </summary>
-[Message(360046)]
+[Message(MessageCode.SafeBoxOperationResponse)]
 [MessagePackObject(false)]
 public class SafeBoxOperationResponse : MessageData
 {

@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// 【360091】搜索玩家详情请求
 /// </summary>
-[Message(360091)]
+[Message(MessageCode.SearchPlayerInfoRequest)]
 [MessagePackObject(false)]
 public class SearchPlayerInfoRequest : MessageData
 {
@@ -18,7 +18,7 @@ public class SearchPlayerInfoRequest : MessageData
 /// <summary>
 /// 【360092】搜索玩家详情响应
 /// </summary>
-[Message(360092)]
+[Message(MessageCode.SearchPlayerInfoResponse)]
 [MessagePackObject(false)]
 public class SearchPlayerInfoResponse : MessageData
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace GameMessage
 {
     //获取服务器配置
-    [Message(360017)]
+    [Message(MessageCode.ServerConfigRequest)]
     [MessagePackObject(false)]
     public class ServerConfigRequest : MessageData
     {
@@ -16,7 +16,7 @@ namespace GameMessage
         public int Ver = 0;
     }
     //获取服务器配置响应
-    [Message(360018)]
+    [Message(MessageCode.ServerConfigResponse)]
     [MessagePackObject(false)]
     public class ServerConfigResponse : MessageData
     {
@@ -29,7 +29,7 @@ namespace GameMessage
 
 
     //获取服务器配置
-    [Message(360087)]
+    [Message(MessageCode.ServerConfigRequestV2)]
     [MessagePackObject(false)]
     public class ServerConfigRequestV2 : MessageData
     {
@@ -75,7 +75,7 @@ namespace GameMessage
         public string Ip;
     }
     //获取服务器配置响应
-    [Message(360088)]
+    [Message(MessageCode.ServerConfigResponseV2)]
     [MessagePackObject(false)]
     public class ServerConfigResponseV2 : MessageData
     {

@@ -9,7 +9,7 @@ namespace GameMessage;
 /// <summary>
 /// 【360525】获取签到信息请求
 /// </summary>
-[Message(360525)]
+[Message(MessageCode.SignDataRequest)]
 [MessagePackObject(false)]
 public class SignDataRequest : MessageData
 {
@@ -18,7 +18,7 @@ public class SignDataRequest : MessageData
 /// <summary>
 /// 【360526】获取签到信息响应
 /// </summary>
-[Message(360526)]
+[Message(MessageCode.SignDataResponse)]
 [MessagePackObject(false)]
 public class SignDataResponse : MessageData
 {
@@ -80,7 +80,7 @@ public class SignDataResponse : MessageData
 /// <summary>
 /// 【360527】签到领取请求
 /// </summary>
-[Message(360527)]
+[Message(MessageCode.SignReceiveRequest)]
 [MessagePackObject(false)]
 public class SignReceiveRequest : MessageData
 {
@@ -103,7 +103,7 @@ public class SignReceiveRequest : MessageData
 /// <summary>
 /// 【360528】签到领取响应
 /// </summary>
-[Message(360528)]
+[Message(MessageCode.SignReceiveResponse)]
 [MessagePackObject(false)]
 public class SignReceiveResponse : MessageData
 {
@@ -160,7 +160,7 @@ public class SignReceiveResponse : MessageData
 /// <summary>
 /// 【360521】领取补助剩余次数请求
 /// </summary>
-[Message(360521)]
+[Message(MessageCode.SubsidyCntRequest)]
 [MessagePackObject(false)]
 public class SubsidyCntRequest : MessageData
 {
@@ -169,7 +169,7 @@ public class SubsidyCntRequest : MessageData
 /// <summary>
 /// 【360522】领取补助剩余次数响应
 /// </summary>
-[Message(360522)]
+[Message(MessageCode.SubsidyCntResponse)]
 [MessagePackObject(false)]
 public class SubsidyCntResponse : MessageData
 {
@@ -211,7 +211,7 @@ public class SubsidyCntResponse : MessageData
 /// <summary>
 /// 【360523】领取补助请求
 /// </summary>
-[Message(360523)]
+[Message(MessageCode.SubsidyReceiveRequest)]
 [MessagePackObject(false)]
 public class SubsidyReceiveRequest : MessageData
 {
@@ -225,7 +225,7 @@ public class SubsidyReceiveRequest : MessageData
 /// <summary>
 /// 【360524】领取补助响应
 /// </summary>
-[Message(360524)]
+[Message(MessageCode.SubsidyReceiveResponse)]
 [MessagePackObject(false)]
 public class SubsidyReceiveResponse : MessageData
 {

@@ -31,7 +31,7 @@ namespace GameMessage
     /// <summary>
     /// Message id 100: a general code plus text notice.
     /// </summary>
-    [Message(100)]
+    [Message(MessageCode.TipCode)]
     [MessagePackObject]
     public class TipCodeResponse : MessageData
     {

@@ -5,7 +5,7 @@ namespace GameMessage;
 /// <summary>
 /// 【360086】通知客户端显示维护通知
 /// </summary>
-[Message(360086)]
+[Message(MessageCode.UpdateNotifierResponse)]
 [MessagePackObject(false)]
 public class UpdateNotifierResponse : MessageData
 {

@@ -7,7 +7,7 @@ namespace UnityGame
 	/// Opcode 20 marks the end of a game message exchange; the opcode must stay unique across the
 	/// assembly, because MessageManager.Register adds it to a dictionary and throws on a duplicate.
 	/// </summary>
-	[Message(20)]  [MessagePackObject(false)] public class GameFinMessage : MessageData ///游戏消息结束
+	[Message(MessageCode.GameFinPlayer)]  [MessagePackObject(false)] public class GameFinMessage : MessageData ///游戏消息结束
 	{
 		[Key(0)] public int FinCode;
 		/// <summary>
@@ -35,10 +35,10 @@ namespace UnityGame
 	/// <summary>
 	/// Carries no fields; the opcode alone identifies the request.
 	/// </summary>
-	[Message(360537)]  [MessagePackObject(false)] public class AdGiftRandomDataRequest : MessageData ///请求随机礼包当日领取数量
+	[Message(MessageCode.AdGiftRandomDataRequest)]  [MessagePackObject(false)] public class AdGiftRandomDataRequest : MessageData ///请求随机礼包当日领取数量
 	{
 	}
-	[Message(360538)]  [MessagePackObject(false)] public class AdGiftRandomDataResponse : MessageData ///随机礼包当日领取数量应答
+	[Message(MessageCode.AdGiftRandomDataResponse)]  [MessagePackObject(false)] public class AdGiftRandomDataResponse : MessageData ///随机礼包当日领取数量应答
 	{
 		[Key(0)] public int DayReceiveCnt;
 		/// <summary>
@@ -56,7 +56,7 @@ namespace UnityGame
 			ReferencePool.Recycle(this);
 		}
 	}
-	[Message(360539)]  [MessagePackObject(false)] public class AdGiftRandomRequest : MessageData ///请求随机礼包
+	[Message(MessageCode.AdGiftRandomRequest)]  [MessagePackObject(false)] public class AdGiftRandomRequest : MessageData ///请求随机礼包
 	{
 		/// <summary>
 		/// Key indices set the MessagePack array position; changing or reusing a key breaks
@@ -64,7 +64,7 @@ namespace UnityGame
 		/// </summary>
 		[Key(0)] public int Reward;
 	}
-	[Message(360540)]  [MessagePackObject(false)] public class AdGiftRandomResponse : MessageData ///随机礼包领取应答
+	[Message(MessageCode.AdGiftRandomResponse)]  [MessagePackObject(false)] public class AdGiftRandomResponse : MessageData ///随机礼包领取应答
 	{
 		[Key(0)] public int DayReceiveCnt;
 		[Key(1)] public int Reward;
@@ -83,10 +83,10 @@ namespace UnityGame
 			ReferencePool.Recycle(this);
 		}
 	}
-	[Message(360533)]  [MessagePackObject(false)] public class GeneralAdGiftDataRequest : MessageData ///请求观看广告至当日领取数量
+	[Message(MessageCode.GeneralAdGiftDataRequest)]  [MessagePackObject(false)] public class GeneralAdGiftDataRequest : MessageData ///请求观看广告至当日领取数量
 	{
 	}
-	[Message(360534)]  [MessagePackObject(false)] public class GeneralAdGiftDataResponse : MessageData ///观看广告至当日领取数量应答
+	[Message(MessageCode.GeneralAdGiftDataResponse)]  [MessagePackObject(false)] public class GeneralAdGiftDataResponse : MessageData ///观看广告至当日领取数量应答
 	{
 		[Key(0)] public int DayReceiveCnt;
 		public static GeneralAdGiftDataResponse Create(int receiveCnt)
@@ -103,12 +103,12 @@ namespace UnityGame
 	/// <summary>
 	/// Reward and ReceiveType sit at array positions 0 and 1 on the wire.
 	/// </summary>
-	[Message(360535)]  [MessagePackObject(false)] public class GeneralAdGiftRequest : MessageData ///请求通用广告领取
+	[Message(MessageCode.GeneralAdGiftRequest)]  [MessagePackObject(false)] public class GeneralAdGiftRequest : MessageData ///请求通用广告领取
 	{
 		[Key(0)] public int Reward;
 		[Key(1)] public int ReceiveType;
 	}
-	[Message(360536)]  [MessagePackObject(false)] public class GeneralAdGiftResponse : MessageData ///通用广告领取应答
+	[Message(MessageCode.GeneralAdGiftResponse)]  [MessagePackObject(false)] public class GeneralAdGiftResponse : MessageData ///通用广告领取应答
 	{
 		[Key(0)] public int DayReceiveCnt;
 		[Key(1)] public int Reward;
@@ -130,34 +130,34 @@ namespace UnityGame
 }
 namespace UnityGame
 {
-	[Message(360509)]  [MessagePackObject(false)] public class TestMessageRequest : MessageData ///测试消息
+	[Message(MessageCode.TestMessageRequest)]  [MessagePackObject(false)] public class TestMessageRequest : MessageData ///测试消息
 	{
 		[Key(0)] public int MessageId;
 	}
-	[Message(360510)]  [MessagePackObject(false)] public class TestMessageResponse : MessageData ///测试消息回应
+	[Message(MessageCode.TestMessageResponse)]  [MessagePackObject(false)] public class TestMessageResponse : MessageData ///测试消息回应
 	{
 		[Key(0)] public int MessageId;
 	}
 	/// <summary>
 	/// Both strings may arrive as nil, so a receiver can see a null NickName or AvatarUrl.
 	/// </summary>
-	[Message(360515)]  [MessagePackObject(false)] public class UpdateUserInfoRequest : MessageData ///请求更新用户信息
+	[Message(MessageCode.UpdateUserInfoRequest)]  [MessagePackObject(false)] public class UpdateUserInfoRequest : MessageData ///请求更新用户信息
 	{
 		[Key(0)] public string NickName;//昵称
 		[Key(1)] public string AvatarUrl;//头像地址
 	}
-	[Message(360516)]  [MessagePackObject(false)] public class UpdateUserInfoResponse : MessageData ///更新用户信息应答
+	[Message(MessageCode.UpdateUserInfoResponse)]  [MessagePackObject(false)] public class UpdateUserInfoResponse : MessageData ///更新用户信息应答
 	{
 	}
-	[Message(360021)]  [MessagePackObject(false)] public class UserNameCheckRequest : MessageData ///检查账号可用
+	[Message(MessageCode.UserNameCheckRequest)]  [MessagePackObject(false)] public class UserNameCheckRequest : MessageData ///检查账号可用
 	{
 		[Key(0)] public string UserName;//登录账号
 	}
-	[Message(360022)]  [MessagePackObject(false)] public class UserNameCheckResponse : MessageData ///账号注册检查响应
+	[Message(MessageCode.UserNameCheckResponse)]  [MessagePackObject(false)] public class UserNameCheckResponse : MessageData ///账号注册检查响应
 	{
 		[Key(0)] public int ResultCode;//返回码
 	}
-	[Message(360023)]  [MessagePackObject(false)] public class UserRegisterRequest : MessageData ///用户注册
+	[Message(MessageCode.UserRegisterRequest)]  [MessagePackObject(false)] public class UserRegisterRequest : MessageData ///用户注册
 	{
 		[Key(0)] public string UserName;//账号
 		[Key(1)] public string NickName;//昵称
@@ -169,15 +169,15 @@ namespace UnityGame
 		/// </summary>
 		[Key(5)] public int Plat;//注册平台 0游客 1普通 4抖音 10微信
 	}
-	[Message(360024)]  [MessagePackObject(false)] public class UserRegisterResponse : MessageData ///用户注册响应
+	[Message(MessageCode.UserRegisterResponse)]  [MessagePackObject(false)] public class UserRegisterResponse : MessageData ///用户注册响应
 	{
 		[Key(0)] public int ResultCode;//返回码
 	}
-	[Message(360513)]  [MessagePackObject(false)] public class GetWxMiniLoginCodeRequest : MessageData ///请求获取微信小游戏登录验证
+	[Message(MessageCode.GetWxMiniLoginCodeRequest)]  [MessagePackObject(false)] public class GetWxMiniLoginCodeRequest : MessageData ///请求获取微信小游戏登录验证
 	{
 		[Key(0)] public string Code;//wx.login码
 	}
-	[Message(360514)]  [MessagePackObject(false)] public class GetWxMiniLoginCodeResponse : MessageData ///获取微信验证码响应
+	[Message(MessageCode.GetWxMiniLoginCodeResponse)]  [MessagePackObject(false)] public class GetWxMiniLoginCodeResponse : MessageData ///获取微信验证码响应
 	{
 		[Key(0)] public int ResultCode;//返回码
 		/// <summary>
@@ -186,13 +186,13 @@ namespace UnityGame
 		/// </summary>
 		[Key(1)] public string ResponseData;//微信登陆回应Json
 	}
-	[Message(360565)]  [MessagePackObject(false)] public class XiaoMiLoginVerificationRequest : MessageData ///消息·小米登陆验证请求
+	[Message(MessageCode.XiaoMiLoginVerificationRequest)]  [MessagePackObject(false)] public class XiaoMiLoginVerificationRequest : MessageData ///消息·小米登陆验证请求
 	{
 		[Key(0)] public string Uid;//用户Id
 		[Key(1)] public string Session;//登陆Session
 		[Key(2)] public string NickName;//游客昵称
 	}
-	[Message(360566)]  [MessagePackObject(false)] public class XiaoMiLoginVerificationResponse : MessageData ///消息·小米登陆验证回应
+	[Message(MessageCode.XiaoMiLoginVerificationResponse)]  [MessagePackObject(false)] public class XiaoMiLoginVerificationResponse : MessageData ///消息·小米登陆验证回应
 	{
 		[Key(0)] public int ResultCode;//返回1 成功 负数失败
 		[Key(1)] public int ErrCode;//验证返回失败码
@@ -224,7 +224,7 @@ namespace UnityGame
 	/// <summary>
 	/// The heartbeat uses opcode 70000, which sits outside the 360xxx request/response range.
 	/// </summary>
-	[Message(70000)]  [MessagePackObject(false)] public class GameClubHeartMessage : MessageData
+	[Message(MessageCode.GameClubHeart)]  [MessagePackObject(false)] public class GameClubHeartMessage : MessageData
 	{
 		[Key(0)] public long HeartId;
 	}
