@@ -72,6 +72,8 @@ namespace GameMessage.Tests
             head.SessionUUID = "session";
             head.gameNode = new ServerNode(3, 1);
             head.AddModule(new ModuleUtile(1, 1, "hall", 1));
+            head.requestId = 7;
+            head.doid = 8;
             head.Dispose();
 
             var again = PackHead.Create();
@@ -79,6 +81,8 @@ namespace GameMessage.Tests
             Assert.Null(again.GetUtil());
             Assert.Null(again.SessionUUID);
             Assert.Null(again.gameNode);
+            Assert.Equal(-1, again.requestId);
+            Assert.Equal(-1, again.doid);
         }
 
         [Fact]

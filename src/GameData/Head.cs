@@ -106,8 +106,8 @@ namespace GameData
         public long ReferenceId { get; set; }
 
         /// <summary>
-        /// Clears references before handing the header back to the pool, so a later Fetch does not
-        /// carry old strings or nodes. The caller must not touch the header after Dispose.
+        /// Clears references and both ids before handing the header back to the pool, so a later
+        /// Fetch does not carry old strings, nodes or ids. The caller must not touch the header after Dispose.
         /// </summary>
         public void Dispose()
         {
@@ -121,6 +121,8 @@ namespace GameData
             SessionUUID = null;
             gameNode = null;
             utils = null;
+            requestId = -1;
+            doid = -1;
             ReferencePool.Recycle(this);
         }
 
