@@ -169,11 +169,7 @@ namespace GameData
         /// <summary>玩家投票解散牌局</summary>
         public const int ClubMatchDisBankDeskByBurs = 6012;
 
-        /// <summary>
-        /// This has the same value as DoEnlist below, so a switch on packet type cannot hold both
-        /// as separate cases.
-        /// </summary>
-        public const int DepositAutoDissolve = 6013;
+        public const int DepositAutoDissolve = 6074;
 
         #region 比赛相关 新
 
