@@ -39,6 +39,15 @@ namespace GameMessage.Tests
         }
 
         [Fact]
+        public void EachServerCommandAndCardStyleHasItsOwnValue()
+        {
+            var commands = Array.ConvertAll(typeof(GameSeverAgreement).GetFields(), f => f.GetValue(null));
+            Assert.Equal(commands.Length, new HashSet<object>(commands).Count);
+            var styles = Enum.GetValues<LeAnDaDun.Card_Style>();
+            Assert.Equal(styles.Length, new HashSet<LeAnDaDun.Card_Style>(styles).Count);
+        }
+
+        [Fact]
         public void FightRecordKeysFollowTheDateAndGame()
         {
             var day = new DateTime(2024, 1, 31);

@@ -57,26 +57,26 @@ namespace GameMessage.LeAnDaDun
         ErSiAA,
 
         // 牌型 5 拖拉机
-        TractorSty = 18,
+        TractorSty = 21,
         // 55
         FiveFive,
-        // 牌型 19 单牌
-        DanPai = 19,
-        // 牌型 20 对牌
+        // 牌型 23 单牌
+        DanPai = 23,
+        // 牌型 24 对牌
         DuiPai,
-        // 牌型 21 三张牌型
+        // 牌型 25 三张牌型
         ThreePai,
-        // 牌型 22 顺子
+        // 牌型 26 顺子
         Straight,
-        // 牌型 23 飞机
+        // 牌型 27 飞机
         Plane,
-        // 牌型 24 同花顺
+        // 牌型 28 同花顺
         ThreeRuleSty,
-        // 牌型 25 同花
+        // 牌型 29 同花
         WithTheFlower,
-        // 牌型 26 姊妹对
+        // 牌型 30 姊妹对
         SisterDuiTy,
-        // 牌型 27 炸弹（四场相连的三张）
+        // 牌型 31 炸弹（四场相连的三张）
         BombSty,
     }
 }
