@@ -20,6 +20,9 @@ namespace GameMessage.Tests
             Assert.Equal((3, 9, "android", 2, 30), (backHead.packlx, backHead.userid, backHead.plat, backData.PageId, backData.PageSize));
             Assert.Equal(JsonPack.GetJson(data), JsonPack.GetPackHead(text, out PackHead _, true));
             Assert.False(JsonPack.GetPackByJson(text.Replace("\"PageSize\":30", "\"PageSize\":31"), out PackHead _, out DataPage _, true));
+            JsonPack.key = "deployment key";
+            Assert.False(JsonPack.GetPackByJson(text, out PackHead _, out DataPage _, true));
+            JsonPack.key = "YOUR_PACK_SIGN_KEY";
 
             string base64 = JsonPack.GetJsonByPackBase64(head, data, true);
             Assert.True(JsonPack.GetPackByJsonBase64(base64, out PackHead _, out DataPage fromBase64, true));

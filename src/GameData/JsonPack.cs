@@ -6,7 +6,10 @@ namespace GameData
 {
     public static class JsonPack
     {
-        public const string key = "YOUR_PACK_SIGN_KEY";
+        /// <summary>
+        /// 签名密钥：客户端和服务器启动时各自设为部署的同一个密钥
+        /// </summary>
+        public static string key = "YOUR_PACK_SIGN_KEY";
 
         public static string ENCRYMD5(string text)
         {
