@@ -107,7 +107,8 @@ namespace GameData
 
         /// <summary>
         /// Clears references and both ids before handing the header back to the pool, so a later
-        /// Fetch does not carry old strings, nodes or ids. The caller must not touch the header after Dispose.
+        /// Fetch does not carry old strings, nodes or ids. The caller must not touch the header
+        /// after Dispose.
         /// </summary>
         public void Dispose()
         {
